@@ -7,15 +7,15 @@ using UnityEngine;
 [JsonObject]
 public class Quest
 {
-    [field: SerializeField, JsonProperty] public string Id     { get; private set; }
-    [field: SerializeField, JsonProperty] public string Name   { get; private set; }
+    [field: SerializeField][JsonProperty] public string Id     { get; private set; }
+    [field: SerializeField][JsonProperty] public string Name   { get; private set; }
 
-    [field: SerializeField, JsonProperty] public string Description { get; private set; }
-    [field: SerializeField, JsonProperty] public QuestState QuestState { get; private set; }
-    [field: SerializeField, JsonProperty] public int CollectedItems { get; set; }
-    [field: SerializeField, JsonProperty] public int NeededItems { get; private set; }
+    [field: SerializeField][JsonProperty] public string Description { get; private set; }
+    [field: SerializeField][JsonProperty] public QuestState QuestState { get; private set; }
+    [field: SerializeField][JsonProperty] public int CollectedItems { get; set; }
+    [field: SerializeField][JsonProperty] public int NeededItems { get; private set; }
 
-    [field: SerializeField, JsonIgnore] public List<GameObject> AcceptedQuestObjects { get; private set; }
+    [field: SerializeField][JsonIgnore] public List<GameObject> AcceptedQuestObjects { get; private set; }
 
     /// <summary>
     /// Used by Newtonsoft.Json when loading; AcceptedQuestObjects is not saved and must be set

@@ -109,8 +109,8 @@ public class SaveSlot : MonoBehaviour
 
             if (saveSlotData == null) { return; }
 
-            // The timer resumes from the saved seconds part of the play time.
-            GameManager.Instance.Timer.gameTime = saveSlotData.PlayTime.seconds;
+            // The timer resumes from the whole saved play time: hours, minutes and seconds.
+            GameManager.Instance.Timer.gameTime = saveSlotData.PlayTime.hours * 3600 + saveSlotData.PlayTime.minutes * 60 + saveSlotData.PlayTime.second;
             GameManager.Instance.Timer.StartTimer();
 
             SceneLoader.Instance.ChangeScene(saveSlotData.SceneToLoad);

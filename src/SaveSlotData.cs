@@ -18,10 +18,7 @@ public class SaveSlotData
     public string SceneToLoad { get; private set; }
     [JsonProperty]
     public List<EMemoryFragment> MemoryEnumIndices { get; private set; }
-    /// <summary>
-    /// Has no JsonProperty and a private setter, so it is left out of the JSON file and a loaded
-    /// slot reads 0 here.
-    /// </summary>
+    [JsonProperty]
     public int LupiiniCount { get; private set; }
 
     public SaveSlotData(ESaveSlot saveSlot, string date, (int hours, int minutes, float second) playTime, string sceneToLoad, List<EMemoryFragment> memoryEnumIndices, int lupiiniCount)

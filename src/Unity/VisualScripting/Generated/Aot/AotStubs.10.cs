@@ -16,7 +16,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// not in the editor.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The method name picks out an interface component, but arg0 and arg1 are typed

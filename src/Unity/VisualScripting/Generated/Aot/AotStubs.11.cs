@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// members reached only by visual scripts.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub below is never meant to be called; its body only mentions an operator so an
