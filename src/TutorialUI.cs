@@ -28,8 +28,17 @@ public class TutorialUI : MonoBehaviour
     }
 
     /// <summary>
-    /// The dismiss check runs only once, in the enable frame, so a key press is caught only in that
-    /// frame.
+    /// In a static scene the popup can be dismissed by a key or a click in any frame while it
+    /// shows.
+    /// </summary>
+    private void Update()
+    {
+        if (staticScene && tutorialUI.activeSelf)
+            TutorialDismiss();
+    }
+
+    /// <summary>
+    /// Shows the popup; Update then checks for the dismissing key or click every frame.
     /// </summary>
     private void TutorialPopUp() //Called in OnEnable for static scenes
     {
