@@ -300,12 +300,14 @@ public static class Scenes
         GameObject cam = b.Object("FishCamera");
         cam.transform.position = new Vector3(0, 0, -10);
         Camera fishCam = Add<Camera>(cam);
+        UnityEngine.Rendering.Universal.Light2D hookLight = Add<UnityEngine.Rendering.Universal.Light2D>(b.Object("HookLight", hook));
+        hookLight.pointLightOuterRadius = 4f;
         GameObject progressCanvas = b.Object("ProgressCanvas", active: false);
         Add<FishingProgress>(progressCanvas, ("minigameProgress", progress), ("slider", Add<Slider>(b.Object("Slider", progressCanvas))));
 
         FishingControl control = Add<FishingControl>(boat, ("rb", Add<Rigidbody2D>(boat)), ("fishCam", fishCam), ("fishHook", Add<Rigidbody2D>(hook)),
             ("horizontal", Action("Horizontal", InputActionType.Value)), ("hook", Action("Hook", InputActionType.Button)),
-            ("hookLight", Add<UnityEngine.Rendering.Universal.Light2D>(b.Object("HookLight", hook))),
+            ("hookLight", hookLight),
             ("lineRenderer", Add<LineRenderer>(boat)), ("lineStart", b.Object("LineStart", boat)), ("lineEnd", b.Object("LineEnd", hook)),
             ("uiCanvas", progressCanvas), ("animator", Add<Animator>(boat)),
             ("moveSpeed", 3f), ("hookSpeed", 2f), ("lightSpeed", 2f), ("returnSpeed", 1f), ("cameraZoomTime", 1f),

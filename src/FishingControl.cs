@@ -275,12 +275,11 @@ public class FishingControl : MonoBehaviour
     }
 
     /// <summary>
-    /// Ends once progress reaches 1; after the reset to 0 it has already stopped, so a new one
-    /// starts with each dive.
+    /// Ends once the return hides the progress canvas, so a new one starts with each dive.
     /// </summary>
     private System.Collections.IEnumerator ProgressDecay()
     {
-        while (minigameProgress.Value < 1)
+        while (minigameProgress.Value < 1 && uiCanvas.activeSelf)
         {
 
             // Progress can dip below 0 by one decay step; clamping keeps the slider from going
