@@ -24,35 +24,24 @@ namespace UnityEngine
         readonly HashSet<string> triggers = new HashSet<string>();
 
         public float speed { get; set; } = 1f;
-        public RuntimeAnimatorController runtimeAnimatorController { get; set; }
 
         public void SetBool(string name, bool value) => bools[name] = value;
         public bool GetBool(string name) => bools.TryGetValue(name, out bool value) && value;
         public void SetTrigger(string name) => triggers.Add(name);
-        public void ResetTrigger(string name) => triggers.Remove(name);
-        /// <summary>Stand-in readback: whether the trigger was set and not reset.</summary>
+        /// <summary>Stand-in readback: whether the trigger was set.</summary>
         public bool IsTriggerSet(string name) => triggers.Contains(name);
     }
 
-    public class Sprite : Object { }
-
-    public class Renderer : Component
-    {
-        public bool enabled { get; set; } = true;
-    }
+    public class Renderer : Component { }
 
     public sealed class SpriteRenderer : Renderer
     {
         public Color color { get; set; } = Color.white;
-        public Sprite sprite { get; set; }
-        public bool flipX { get; set; }
     }
 
     public sealed class LineRenderer : Renderer
     {
-        readonly Dictionary<int, Vector3> positions = new Dictionary<int, Vector3>();
-        public void SetPosition(int index, Vector3 position) => positions[index] = position;
-        public Vector3 GetPosition(int index) => positions.TryGetValue(index, out Vector3 p) ? p : Vector3.zero;
+        public void SetPosition(int index, Vector3 position) { }
     }
 
     public sealed class Canvas : Behaviour { }
@@ -66,7 +55,6 @@ namespace UnityEngine
         public AudioClip clip { get; set; }
         public bool loop { get; set; }
         public bool playOnAwake { get; set; } = true;
-        public float volume { get; set; } = 1f;
         public bool isPlaying { get; private set; }
         /// <summary>Stand-in readback: the clips handed to PlayOneShot, in order.</summary>
         public List<AudioClip> OneShots { get; } = new List<AudioClip>();

@@ -103,7 +103,6 @@ namespace UnityEngine
         public static void Step(float deltaTime = 1f / 60f)
         {
             Time.frameCount++;
-            Time.unscaledDeltaTime = deltaTime;
             Time.deltaTime = deltaTime * Time.timeScale;
             Time.fixedDeltaTime = Time.deltaTime;
             Time.time += Time.deltaTime;

@@ -154,7 +154,6 @@ namespace UnityEngine.InputSystem
         public ButtonControl dKey { get; } = new ButtonControl();
         public ButtonControl sKey { get; } = new ButtonControl();
         public ButtonControl wKey { get; } = new ButtonControl();
-        public ButtonControl eKey { get; } = new ButtonControl();
         public ButtonControl spaceKey { get; } = new ButtonControl();
         public ButtonControl leftArrowKey { get; } = new ButtonControl();
         public ButtonControl rightArrowKey { get; } = new ButtonControl();
@@ -164,7 +163,7 @@ namespace UnityEngine.InputSystem
 
         public Keyboard()
         {
-            anyKey = new AnyKeyControl(new[] { aKey, dKey, sKey, wKey, eKey, spaceKey, leftArrowKey, rightArrowKey, upArrowKey, downArrowKey });
+            anyKey = new AnyKeyControl(new[] { aKey, dKey, sKey, wKey, spaceKey, leftArrowKey, rightArrowKey, upArrowKey, downArrowKey });
         }
 
         internal override void MakeCurrent() => current = this;

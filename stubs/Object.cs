@@ -87,11 +87,6 @@ namespace UnityEngine
             Host.Objects.Add(this);
         }
 
-        public GameObject(string name, params Type[] components) : this(name)
-        {
-            foreach (Type type in components) AddComponent(type);
-        }
-
         public Transform transform { get; private set; }
         public SceneManagement.Scene scene { get; internal set; }
         public string tag { get; set; } = "Untagged";
@@ -130,8 +125,7 @@ namespace UnityEngine
         public Component AddComponent(Type type)
         {
             foreach (RequireComponent req in type.GetCustomAttributes<RequireComponent>(true))
-                foreach (Type needed in new[] { req.m_Type0, req.m_Type1, req.m_Type2 })
-                    if (needed != null && GetComponent(needed) == null) AddComponent(needed);
+                if (GetComponent(req.m_Type0) == null) AddComponent(req.m_Type0);
 
             Component c = (Component)Activator.CreateInstance(type, true);
             if (c is Transform t)
@@ -149,7 +143,6 @@ namespace UnityEngine
 
         public T GetComponent<T>() => Live<T>().FirstOrDefault();
         public Component GetComponent(Type type) => components.FirstOrDefault(c => !c.destroyed && type.IsInstanceOfType(c));
-        public T[] GetComponents<T>() => Live<T>().ToArray();
 
         public bool TryGetComponent<T>(out T component)
         {
@@ -216,8 +209,6 @@ namespace UnityEngine
         public string tag { get => gameObject.tag; set => gameObject.tag = value; }
         public bool CompareTag(string tag) => gameObject.CompareTag(tag);
         public T GetComponent<T>() => gameObject.GetComponent<T>();
-        public Component GetComponent(Type type) => gameObject.GetComponent(type);
-        public T[] GetComponents<T>() => gameObject.GetComponents<T>();
         public bool TryGetComponent<T>(out T component) => gameObject.TryGetComponent(out component);
         public T GetComponentInChildren<T>(bool includeInactive = false) => gameObject.GetComponentInChildren<T>(includeInactive);
         public T[] GetComponentsInChildren<T>(bool includeInactive = false) => gameObject.GetComponentsInChildren<T>(includeInactive);
@@ -287,6 +278,5 @@ namespace UnityEngine
         public void StopCoroutine(IEnumerator routine) => Host.StopCoroutine(this, routine);
         public void StopCoroutine(Coroutine routine) => Host.StopCoroutine(routine);
         public void StopAllCoroutines() => Host.StopCoroutines(this);
-        public static void print(object message) => Debug.Log(message);
     }
 }

@@ -13,17 +13,7 @@ namespace UnityEngine.Events
     {
         readonly List<UnityAction> listeners = new List<UnityAction>();
         public void AddListener(UnityAction call) => listeners.Add(call);
-        public void RemoveListener(UnityAction call) => listeners.Remove(call);
-        public void RemoveAllListeners() => listeners.Clear();
         public void Invoke() { foreach (UnityAction call in listeners.ToArray()) call(); }
-    }
-
-    public class UnityEvent<T0>
-    {
-        readonly List<UnityAction<T0>> listeners = new List<UnityAction<T0>>();
-        public void AddListener(UnityAction<T0> call) => listeners.Add(call);
-        public void RemoveListener(UnityAction<T0> call) => listeners.Remove(call);
-        public void Invoke(T0 arg0) { foreach (UnityAction<T0> call in listeners.ToArray()) call(arg0); }
     }
 }
 
@@ -41,15 +31,9 @@ namespace UnityEngine.UI
 
     public class MaskableGraphic : Graphic { }
 
-    public class Image : MaskableGraphic
-    {
-        public Sprite sprite { get; set; }
-    }
+    public class Image : MaskableGraphic { }
 
-    public class Selectable : EventSystems.UIBehaviour
-    {
-        public bool interactable { get; set; } = true;
-    }
+    public class Selectable : EventSystems.UIBehaviour { }
 
     public class Button : Selectable
     {
@@ -59,23 +43,7 @@ namespace UnityEngine.UI
 
     public class Slider : Selectable
     {
-        public class SliderEvent : Events.UnityEvent<float> { }
-        float current;
-        public float minValue { get; set; }
-        public float maxValue { get; set; } = 1f;
-        public SliderEvent onValueChanged { get; set; } = new SliderEvent();
-
-        public float value
-        {
-            get => current;
-            set
-            {
-                float clamped = Mathf.Clamp(value, minValue, maxValue);
-                if (clamped == current) return;
-                current = clamped;
-                onValueChanged.Invoke(current);
-            }
-        }
+        public float value { get; set; }
     }
 }
 
