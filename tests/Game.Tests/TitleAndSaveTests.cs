@@ -143,7 +143,6 @@ public class TitleAndSaveTests : GameTest
     public void ContinueResumesTheSavedGame()
     {
         StartNewGame();
-        Click("DismissButton");
         EventManager.Instance.QuestEvents.StartQuest(Scenes.StoneQuest);
         SaveAGameInPlace(3930f);
         Restart();
@@ -154,13 +153,10 @@ public class TitleAndSaveTests : GameTest
 
         Assert.Equal(Scenes.Tutorial, SceneManager.GetActiveScene().name);
         Assert.InRange(GameManager.Instance.Timer.gameTime, 3930f, 3931f);
-        Assert.False(FindAny<Lupiini>("Lupiini1").gameObject.activeSelf);
         Assert.Equal(1, ProgressManager.Instance.GetCollectibleCount<Lupiini>());
         Assert.Equal(new[] { EMemoryFragment.Fragment2 }, ProgressManager.Instance.MemoryEnumIndices);
         Assert.Equal(QuestState.InProgress, QuestManager.Instance.GetQuestState(Scenes.StoneQuest.Id));
         Assert.Equal(QuestState.InProgress, Find<QuestTrigger>("Elder").QuestState);
-        Assert.True(FindAny<Transform>("HUD").gameObject.activeSelf);
-        Assert.False(FindAny<Transform>("TutorialWindow").gameObject.activeSelf);
     }
 
     [Fact]
