@@ -299,10 +299,7 @@ public class CameraAndSurroundingsTests : GameTest
         SaveSystem.Instance.SaveAll();
 
         LoadTitle();
-        Click("LoadGameButton");
-        Host.Frames(1);
-        Click("Slot1");
-        Host.Frames(2);
+        ContinueSlot();
 
         Assert.Equal(Scenes.Tutorial, UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
         Assert.False(Child("Tutorial", "TutorialWindow").activeSelf);

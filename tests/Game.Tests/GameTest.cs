@@ -54,6 +54,15 @@ public abstract class GameTest : IDisposable
         return UnityEngine.Object.FindFirstObjectByType<PlayerMovement>();
     }
 
+    /// <summary>From the title screen: Load Game, then the given slot; its saved scene has loaded.</summary>
+    protected static void ContinueSlot(string slot = "Slot1")
+    {
+        Click("LoadGameButton");
+        Host.Frames(1);
+        Click(slot);
+        Host.Frames(2);
+    }
+
     /// <summary>The host's contact message: each side gets OnTriggerEnter2D with the other's collider.</summary>
     protected static void Touch(GameObject a, GameObject b)
     {

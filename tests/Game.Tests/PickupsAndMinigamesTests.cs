@@ -290,10 +290,7 @@ public class PickupsAndMinigamesTests : GameTest
         SaveSystem.Instance.SaveAll();
 
         LoadTitle();
-        Click("LoadGameButton");
-        Host.Frames(1);
-        Click("Slot1");
-        Host.Frames(2);
+        ContinueSlot();
 
         Assert.Equal(PickupScene, SceneManager.GetActiveScene().name);
         foreach (string item in new[] { "Kapy1", "Kivi1", "Lupiini1" }) Assert.Null(Find(item));

@@ -146,10 +146,7 @@ public class TitleAndSaveTests : GameTest
         EventManager.Instance.QuestEvents.StartQuest(Scenes.StoneQuest);
         SaveAGameInPlace(3930f);
         Restart();
-        Click("LoadGameButton");
-
-        Click("Slot1");
-        Host.Frames(2);
+        ContinueSlot();
 
         Assert.Equal(Scenes.Tutorial, SceneManager.GetActiveScene().name);
         Assert.InRange(GameManager.Instance.Timer.gameTime, 3930f, 3931f);
