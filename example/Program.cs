@@ -15,13 +15,15 @@ public static class Program
 {
     static void Click(string button) => Host.Click(GameObject.Find(button).GetComponent<Button>());
 
-    static void Touch(GameObject a, GameObject b)
+    /// <summary>The host's contact message: each side gets OnTriggerEnter2D with the other's collider.</summary>
+    public static void Touch(GameObject a, GameObject b)
     {
         a.SendMessage("OnTriggerEnter2D", b.GetComponent<Collider2D>());
         b.SendMessage("OnTriggerEnter2D", a.GetComponent<Collider2D>());
     }
 
-    static void Press(InputAction action, object value = null)
+    /// <summary>Presses an action for one frame and releases it.</summary>
+    public static void Press(InputAction action, object value = null)
     {
         action.Press(value);
         Host.Frames(1);

@@ -47,7 +47,6 @@ namespace UnityEngine
         {
             bool all = findObjectsInactive == FindObjectsInactive.Include;
             IEnumerable<T> found = Host.Objects.Where(g => all || g.activeInHierarchy).SelectMany(g => g.Live<T>());
-            if (typeof(T) == typeof(GameObject)) found = Host.Objects.Where(g => all || g.activeInHierarchy).OfType<T>();
             if (sortMode == FindObjectsSortMode.InstanceID) found = found.OrderBy(o => o.GetInstanceID());
             return found.ToArray();
         }

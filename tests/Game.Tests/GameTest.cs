@@ -63,12 +63,7 @@ public abstract class GameTest : IDisposable
         Host.Frames(2);
     }
 
-    /// <summary>The host's contact message: each side gets OnTriggerEnter2D with the other's collider.</summary>
-    protected static void Touch(GameObject a, GameObject b)
-    {
-        a.SendMessage("OnTriggerEnter2D", b.GetComponent<Collider2D>());
-        b.SendMessage("OnTriggerEnter2D", a.GetComponent<Collider2D>());
-    }
+    protected static void Touch(GameObject a, GameObject b) => Program.Touch(a, b);
 
     protected static void Leave(GameObject a, GameObject b)
     {
@@ -76,14 +71,7 @@ public abstract class GameTest : IDisposable
         b.SendMessage("OnTriggerExit2D", a.GetComponent<Collider2D>());
     }
 
-    /// <summary>Presses an action for one frame and releases it.</summary>
-    protected static void Press(InputAction action, object value = null)
-    {
-        action.Press(value);
-        Host.Frames(1);
-        action.Release();
-        Host.Frames(1);
-    }
+    protected static void Press(InputAction action, object value = null) => Program.Press(action, value);
 
     protected string SlotFolder(string slot = "Slot1") => Path.Combine(DataPath, "SaveGames", slot);
 }
