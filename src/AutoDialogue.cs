@@ -22,19 +22,14 @@ public class AutoDialogue : MonoBehaviour
     private void OnTriggerStay2D(Collider2D collision)
     {
 
-        // Any collider staying in the trigger fires this, not only the player; the flag makes it
-        // fire once.
-        if (hasTriggered == false)
+        // Only the player staying in the trigger fires this; the flag makes it fire once.
+        if (hasTriggered == false && collision.TryGetComponent<PlayerMovement>(out var player))
         {
             hasTriggered = true;
 
             treeNPC.UnHighlightInteractObject();
 
-            if (collision.TryGetComponent<PlayerMovement>(out var player))
-            {
-                player.EnableDialogueControls();
-                
-            }
+            player.EnableDialogueControls();
             // The sec argument is unused; the wait comes from the timer field.
             StartCoroutine(WaitAndStartDialogue(.25f));
         }

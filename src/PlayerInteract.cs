@@ -73,10 +73,6 @@ public class PlayerInteract : MonoBehaviour
                     ResetNPCInteract();
                 }
             }
-            else
-            {
-                ResetNPCInteract();
-            }
 
             interactableObj.UnHighlightInteractObject();
             // Has no effect for NPCs, since enter never adds them.

@@ -183,11 +183,13 @@ public class PlayerMovement : MonoBehaviour, IPausable
             playerAnim.SetBool("IsSwimming", false);
             inWater = false;
 
-            // Leaving water stops the vertical coroutine that also drives swimming up and down.
+            // Leaving water stops the vertical coroutine that also drives swimming up and down, and
+            // turns platform collisions back on, which VerticalMovement had switched off.
             if (climbing != null)
             {
                 StopCoroutine(climbing);
             }
+            Physics2D.IgnoreLayerCollision(LayerMask.NameToLayer("Default"), LayerMask.NameToLayer("Platform"), false);
         }
         if (other.CompareTag("Ladder"))
         {
@@ -366,8 +368,12 @@ public class PlayerMovement : MonoBehaviour, IPausable
             if(moving == null) { PlayerSounds.StopSoundEffect(rb); }
         }
 
-        // Releasing vertical input zeroes y speed, which stops drift on ladders and in water.
-        rb.linearVelocity = new Vector2(rb.linearVelocityX , 0);
+        // Releasing vertical input zeroes y speed on ladders and in water, which stops drift there;
+        // elsewhere a jump or fall keeps its speed.
+        if (canClimb == true || inWater == true)
+        {
+            rb.linearVelocity = new Vector2(rb.linearVelocityX , 0);
+        }
     }
     private IEnumerator VerticalMovement()
     {

@@ -50,6 +50,7 @@ public class QuestItemDrop : MonoBehaviour
                         // Sends the absolute count, so a quest can go down again when items are
                         // taken out.
                         EventManager.Instance.QuestEvents.ProgressQuest(questItemsCollected);
+                        break;
                     }
                 }
             }
@@ -73,6 +74,7 @@ public class QuestItemDrop : MonoBehaviour
                     {
                         questItemsCollected--;
                         EventManager.Instance.QuestEvents.ProgressQuest(questItemsCollected);
+                        break;
                     }
                 }
             }

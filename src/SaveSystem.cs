@@ -267,6 +267,12 @@ public class SaveSystem : MonoBehaviour
                 string load = File.ReadAllText(temp + SlotDataString);
                 SaveSlotData tempSaveSlotData = JsonConvert.DeserializeObject<SaveSlotData>(load);
 
+                // An empty file deserializes to null and is skipped, like a missing one.
+                if (tempSaveSlotData == null)
+                {
+                    continue;
+                }
+
                 // Keyed by the slot stored inside the file, not by the folder the file was read
                 // from.
                 if (SaveSlotDataDict.ContainsKey(tempSaveSlotData.ESaveSlot))

@@ -11,7 +11,7 @@ public class PlayerAndQuestTests : GameTest
 {
     static readonly GameObject CratePrefab = CratePrefabAsset();
     static readonly QuestSO CrateQuest = Asset<QuestSO>("CrateQuest", ("Id", "crates"), ("Name", "Crates"),
-        ("AcceptedQuestObjects", new List<GameObject> { CratePrefab }), ("ObjectsNeeded", 2));
+        ("AcceptedQuestObjects", new List<GameObject> { CratePrefab, CratePrefab }), ("ObjectsNeeded", 2));
 
     static GameObject CratePrefabAsset()
     {
@@ -129,8 +129,9 @@ public class PlayerAndQuestTests : GameTest
         Assert.True(anim.IsTriggerSet("Jump"));
         Assert.False(anim.GetBool("IsGrounded"));
 
-        // No second jump in the air.
+        // No second jump in the air, and releasing up away from ladders and water keeps the speed.
         Press(player.controls.Player.Jump);
+        Press(player.controls.Player.Vertical, new Vector2(0, 1));
         Assert.Equal(held, player.rb.linearVelocity.y);
 
         player.SendMessage("OnTriggerEnter2D", Col(Box("Water", Vector3.zero, tag: "Water", trigger: true).transform));
@@ -166,11 +167,14 @@ public class PlayerAndQuestTests : GameTest
         Assert.Equal(player.baseGravityScale, player.rb.gravityScale);
         Assert.False(Physics2D.GetIgnoreLayerCollision(0, 7));
 
-        player.SendMessage("OnTriggerEnter2D", Col(Box("Water", Vector3.zero, tag: "Water", trigger: true).transform));
+        Collider2D water = Col(Box("Water", Vector3.zero, tag: "Water", trigger: true).transform);
+        player.SendMessage("OnTriggerEnter2D", water);
         player.controls.Player.Vertical.Press(new Vector2(0, -1));
         Host.Frames(2);
         Assert.Equal(-5f, player.rb.linearVelocity.y);
         Assert.False(climbModel.activeSelf);
+        player.SendMessage("OnTriggerExit2D", water);
+        Assert.False(Physics2D.GetIgnoreLayerCollision(0, 7));
     }
 
     [Fact]
@@ -462,6 +466,10 @@ public class PlayerAndQuestTests : GameTest
         Host.Frames(1);
 
         tree.SendMessage("OnTriggerStay2D", crate);
+        Host.Frames(90);
+        Assert.False(DialogueManager.Instance.IsInDialogue);
+        tree.SendMessage("OnTriggerStay2D", Col(player));
+        Assert.False(player.controls.Player.Horizontal.enabled);
         Host.Frames(30);
         Assert.False(DialogueManager.Instance.IsInDialogue);
         Host.Frames(40);
@@ -469,7 +477,7 @@ public class PlayerAndQuestTests : GameTest
         Assert.Equal("Rustle.", Find<TextMeshProUGUI>("Line").text);
         Touch(player.gameObject, tree.gameObject);
         Assert.Null(Interact(player));
-        tree.SendMessage("OnTriggerStay2D", crate);
+        tree.SendMessage("OnTriggerStay2D", Col(player));
         Host.Frames(90);
         Assert.False(DialogueManager.Instance.IsInDialogue);
 
@@ -479,7 +487,7 @@ public class PlayerAndQuestTests : GameTest
         Host.Set(stump, "treeNPC", stump.GetComponent<NPC>());
         b.Activate();
         Host.Frames(1);
-        stump.SendMessage("OnTriggerStay2D", crate);
+        stump.SendMessage("OnTriggerStay2D", Col(player));
         Host.Frames(90);
         Assert.False(DialogueManager.Instance.IsInDialogue);
     }
@@ -522,6 +530,8 @@ public class PlayerAndQuestTests : GameTest
         Press(player.controls.Player.Horizontal, new Vector2(1, 0));
         Touch(player.gameObject, uv.gameObject);
         Touch(player.gameObject, Find("Elder"));
+        Leave(player.gameObject, uv.gameObject);
+        Touch(player.gameObject, uv.gameObject);
 
         Press(player.controls.Player.Interact);
         Assert.True(crate.GetComponent<PhysicsObject>().IsGrabbed);

@@ -145,6 +145,8 @@ public class TitleAndSaveTests : GameTest
         StartNewGame();
         EventManager.Instance.QuestEvents.StartQuest(Scenes.StoneQuest);
         SaveAGameInPlace(3930f);
+        Directory.CreateDirectory(SlotFolder("Slot2"));
+        File.WriteAllText(Path.Combine(SlotFolder("Slot2"), "SlotData.json"), "");
         Restart();
         ContinueSlot();
 
