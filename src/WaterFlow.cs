@@ -100,7 +100,7 @@ public class WaterFlow : MonoBehaviour
 
         float columnStep = columns > 1 ? acrossHalfLength * 2f / (columns - 1) : 0f;
         // Rows sit at the centre of equal slices (r+0.5), while columns span edge to edge.
-        float rowStep = rows > 1 ? alongHalfLength * 2f / rows : alongHalfLength * 2f;
+        float rowStep = alongHalfLength * 2f / rows;
 
         float arrowLength = Mathf.Clamp(rowStep * 0.7f, 0.25f, 1.5f);
 
