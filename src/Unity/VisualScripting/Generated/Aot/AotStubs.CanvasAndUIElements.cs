@@ -1,4 +1,3 @@
-using System.Reflection;
 using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Scripting;
@@ -32,7 +31,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Reflection-driven graph nodes rely on it at runtime, and no other place here creates
 			// it. The null MethodInfo is enough, because only the presence of the instantiation
 			// matters here.
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Both Invoke overloads are referenced, the one with explicit arguments and the bare
 			// one. This keeps each call path compiled for this generic shape. Removing either one
 			// can leave a graph calling an overload that has no native body.
@@ -56,7 +55,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool result = (first != second);
 			// This uses the same invoker shape as equality, but it lives in a different preserved
 			// method. Each operator stays rooted even if the other stub is deleted.
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -79,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This single-argument, bool-returning invoker shape is separate from the two-argument
 			// shape used by the equality stubs. It needs its own instantiation, so every
 			// op_Implicit stub repeats it.
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// As in the equality stubs, the argument-taking and argument-less Invoke calls are
 			// both kept, so neither overload gets pruned for this shape.
 			invoker.Invoke(null, target);
@@ -92,7 +91,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -103,7 +102,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -113,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object target = null;
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -124,7 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -135,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -147,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool result = (bool)target;
 			// Each method's body is self-contained and touches no shared state. Stubs can be
 			// added, removed or reordered independently without affecting one another.
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -158,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -169,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -188,7 +187,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The locals are initialized to null only so the code compiles. No real object is
 			// needed to force code generation.
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -202,7 +201,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// behaviour graphs see at runtime. Changing the operand type to a derived class would
 			// still bind to the same base-class operator.
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -213,7 +212,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -223,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object target = null;
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -234,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -245,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -255,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object target = null;
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -266,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -277,7 +276,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -287,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object target = null;
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -298,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -309,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -319,7 +318,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object target = null;
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -330,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -341,7 +340,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -351,7 +350,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object target = null;
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -362,7 +361,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -373,7 +372,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -383,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object target = null;
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -394,7 +393,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -405,7 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -415,7 +414,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object target = null;
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -426,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -437,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -447,7 +446,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object target = null;
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -458,7 +457,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -469,7 +468,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -479,7 +478,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object target = null;
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -490,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -501,7 +500,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -517,7 +516,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object target = null;
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -528,7 +527,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -539,7 +538,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -549,7 +548,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object target = null;
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -560,7 +559,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -571,7 +570,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -581,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object target = null;
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -592,7 +591,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -603,7 +602,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -613,7 +612,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object target = null;
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -624,7 +623,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -635,7 +634,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -645,7 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object target = null;
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}
@@ -656,7 +655,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first == second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -667,7 +666,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object first = null;
 			UnityEngine.Object second = null;
 			bool result = (first != second);
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, first, second);
 			invoker.Invoke(null);
 		}
@@ -681,7 +680,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object target = null;
 			bool result = (bool)target;
-			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo) null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, target);
 			invoker.Invoke(null);
 		}

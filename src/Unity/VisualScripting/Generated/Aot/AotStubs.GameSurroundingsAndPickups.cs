@@ -28,9 +28,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // type, and its code would not be generated ahead of time. No MethodInfo is supplied,
             // because the instance is built for its type rather than to run a method.
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            // The casts pin each argument to the invoker's parameter type, so this call binds to
-            // the two-argument form.
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            // The arguments have the invoker's parameter types, so this call binds to the
+            // two-argument form.
+            inv.Invoke(null, arg0, arg1);
             // This call has only a target, so it binds to a different Invoke overload than the
             // line above. Both calls are written so that each overload is compiled for this
             // invoker type.
@@ -51,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -71,8 +71,8 @@ namespace Unity.VisualScripting.Generated.Aot
             // An Object-to-bool invoker with one parameter is a separate generic type from the
             // two-parameter comparison invoker, so it needs its own instantiation.
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            // The single cast binds this call to the one-argument Invoke form of this invoker.
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            // The single argument binds this call to the one-argument Invoke form of this invoker.
+            inv.Invoke(null, arg0);
             // As in the comparison stubs, the target-only call reaches a second overload, so both
             // are compiled.
             inv.Invoke(null);
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 == arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -102,7 +102,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)(arg0);
 
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 == arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -145,7 +145,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -164,7 +164,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the same one-parameter invoker type as in the other conversion stubs.
             // Instantiating it more than once adds no new generated code.
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -179,7 +179,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // type would reference a different generic type than the one used for Unity's
             // operator.
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -191,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)(arg0);
 
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -221,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 == arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -233,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -247,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The invoker is built from a default, that is null, MethodInfo. Nothing in this
             // method runs through an actual target method.
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -259,7 +259,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 == arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -273,7 +273,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -287,7 +287,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // These stubs return nothing and take no parameters. They exist to be compiled, so
             // their results are never returned.
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -299,7 +299,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 == arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -325,7 +325,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Each stub declares its own locals, so the stubs are independent. Removing one stub
             // does not affect the references made by any other.
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -337,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 == arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -349,7 +349,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -361,7 +361,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)(arg0);
 
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -373,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 == arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -385,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -399,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)(arg0);
 
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -413,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Every comparison stub uses the same three type arguments: two Object operands and a
             // bool result.
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -439,7 +439,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)(arg0);
 
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 == arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -463,7 +463,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -475,7 +475,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)(arg0);
 
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -487,7 +487,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 == arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -499,7 +499,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -513,7 +513,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)(arg0);
 
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -525,7 +525,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 == arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -537,7 +537,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -553,7 +553,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)(arg0);
 
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -565,7 +565,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 == arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -577,7 +577,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -589,7 +589,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)(arg0);
 
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             // The target-only Invoke call passes null as the target, which fits a static operator:
             // there is no instance to call it on.
             inv.Invoke(null);
@@ -603,7 +603,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 == arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -615,7 +615,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -627,7 +627,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)(arg0);
 
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -641,7 +641,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The invoker is constructed again here, not shared between stubs, so each stub alone
             // is enough to keep the invoker's generic type in the build.
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -653,7 +653,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -665,7 +665,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)(arg0);
 
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -677,7 +677,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 == arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -689,7 +689,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -701,7 +701,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)(arg0);
 
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -713,7 +713,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 == arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -725,7 +725,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -737,7 +737,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)(arg0);
 
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -749,7 +749,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 == arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -761,7 +761,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -775,7 +775,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Any new stub has to keep this shape: a direct use of the operator, then an invoker
             // whose generic arguments match the operator signature, then both Invoke forms.
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -787,7 +787,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 == arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
@@ -799,7 +799,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (arg0 != arg1);
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0), (UnityEngine.Object)(arg1));
+            inv.Invoke(null, arg0, arg1);
             inv.Invoke(null);
         }
 
@@ -817,7 +817,7 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)(arg0);
 
             StaticFunctionInvoker<UnityEngine.Object, bool> inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(System.Reflection.MethodInfo));
-            inv.Invoke(null, (UnityEngine.Object)(arg0));
+            inv.Invoke(null, arg0);
             inv.Invoke(null);
         }
 

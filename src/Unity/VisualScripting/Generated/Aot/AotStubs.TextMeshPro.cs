@@ -18,10 +18,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Dropdown_op_Inequality()
 		{var obj0 = default(TMPro.TMP_Dropdown); // default
 var obj1 = default(TMPro.TMP_Dropdown); // default
-// Casting both sides to UnityEngine.Object selects the overloaded inequality operator declared
-// there rather than a plain reference comparison. That overloaded operator is the one visual
+// The comparison binds to the overloaded inequality operator declared on UnityEngine.Object
+// rather than to a plain reference comparison. That overloaded operator is the one visual
 // scripting looks up.
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 // Constructing the closed generic invoker with two Object parameters and a Boolean result makes
 // the build emit this exact instantiation. It cannot be created later on platforms without runtime
 // code generation.
@@ -62,9 +62,9 @@ invoker2.Invoke(null);
 		public static void TMPro_TMP_FontAsset_op_Equality()
 		{var obj0 = default(TMPro.TMP_FontAsset); // default
 var obj1 = default(TMPro.TMP_FontAsset); // default
-// Both operands are cast up to UnityEngine.Object because the operator is declared only on that
-// base type. Comparing the subtype directly would still bind to the same operator.
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+// The operator is declared only on the base type UnityEngine.Object, and comparing the subtype
+// binds to it.
+global::System.Object local2 = obj0 == obj1;
 // This is the same closed generic type as in the inequality stub. Repeating it costs nothing and
 // keeps each stub self-contained.
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
@@ -76,7 +76,7 @@ invoker4.Invoke(null);
 		public static void TMPro_TMP_FontAsset_op_Inequality()
 		{var obj0 = default(TMPro.TMP_FontAsset); // default
 var obj1 = default(TMPro.TMP_FontAsset); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -95,7 +95,7 @@ invoker2.Invoke(null);
 		public static void TMPro_TMP_InputField_op_Equality()
 		{var obj0 = default(TMPro.TMP_InputField); // default
 var obj1 = default(TMPro.TMP_InputField); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -105,7 +105,7 @@ invoker4.Invoke(null);
 		public static void TMPro_TMP_InputField_op_Inequality()
 		{var obj0 = default(TMPro.TMP_InputField); // default
 var obj1 = default(TMPro.TMP_InputField); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -128,7 +128,7 @@ invoker2.Invoke(null);
 		public static void TMPro_TMP_InputValidator_op_Equality()
 		{var obj0 = default(TMPro.TMP_InputValidator); // default
 var obj1 = default(TMPro.TMP_InputValidator); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -138,7 +138,7 @@ invoker4.Invoke(null);
 		public static void TMPro_TMP_InputValidator_op_Inequality()
 		{var obj0 = default(TMPro.TMP_InputValidator); // default
 var obj1 = default(TMPro.TMP_InputValidator); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -162,7 +162,7 @@ invoker2.Invoke(null);
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
 		{var obj0 = default(UnityEngine.Object); // default
 var obj1 = default(UnityEngine.Object); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -172,7 +172,7 @@ invoker4.Invoke(null);
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
 		{var obj0 = default(UnityEngine.Object); // default
 var obj1 = default(UnityEngine.Object); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -191,7 +191,7 @@ invoker2.Invoke(null);
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
 		{var obj0 = default(TMPro.TMP_ScrollbarEventHandler); // default
 var obj1 = default(TMPro.TMP_ScrollbarEventHandler); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -201,7 +201,7 @@ invoker4.Invoke(null);
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
 		{var obj0 = default(TMPro.TMP_ScrollbarEventHandler); // default
 var obj1 = default(TMPro.TMP_ScrollbarEventHandler); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -220,7 +220,7 @@ invoker2.Invoke(null);
 		public static void TMPro_TMP_SelectionCaret_op_Equality()
 		{var obj0 = default(TMPro.TMP_SelectionCaret); // default
 var obj1 = default(TMPro.TMP_SelectionCaret); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -230,7 +230,7 @@ invoker4.Invoke(null);
 		public static void TMPro_TMP_SelectionCaret_op_Inequality()
 		{var obj0 = default(TMPro.TMP_SelectionCaret); // default
 var obj1 = default(TMPro.TMP_SelectionCaret); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -253,7 +253,7 @@ invoker2.Invoke(null);
 		public static void TMPro_TMP_Settings_op_Equality()
 		{var obj0 = default(TMPro.TMP_Settings); // default
 var obj1 = default(TMPro.TMP_Settings); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -263,7 +263,7 @@ invoker4.Invoke(null);
 		public static void TMPro_TMP_Settings_op_Inequality()
 		{var obj0 = default(TMPro.TMP_Settings); // default
 var obj1 = default(TMPro.TMP_Settings); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -282,7 +282,7 @@ invoker2.Invoke(null);
 		public static void TMPro_TMP_SpriteAnimator_op_Equality()
 		{var obj0 = default(TMPro.TMP_SpriteAnimator); // default
 var obj1 = default(TMPro.TMP_SpriteAnimator); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -292,7 +292,7 @@ invoker4.Invoke(null);
 		public static void TMPro_TMP_SpriteAnimator_op_Inequality()
 		{var obj0 = default(TMPro.TMP_SpriteAnimator); // default
 var obj1 = default(TMPro.TMP_SpriteAnimator); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -311,7 +311,7 @@ invoker2.Invoke(null);
 		public static void TMPro_TMP_SpriteAsset_op_Equality()
 		{var obj0 = default(TMPro.TMP_SpriteAsset); // default
 var obj1 = default(TMPro.TMP_SpriteAsset); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -321,7 +321,7 @@ invoker4.Invoke(null);
 		public static void TMPro_TMP_SpriteAsset_op_Inequality()
 		{var obj0 = default(TMPro.TMP_SpriteAsset); // default
 var obj1 = default(TMPro.TMP_SpriteAsset); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -340,7 +340,7 @@ invoker2.Invoke(null);
 		public static void TMPro_TMP_StyleSheet_op_Equality()
 		{var obj0 = default(TMPro.TMP_StyleSheet); // default
 var obj1 = default(TMPro.TMP_StyleSheet); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -350,7 +350,7 @@ invoker4.Invoke(null);
 		public static void TMPro_TMP_StyleSheet_op_Inequality()
 		{var obj0 = default(TMPro.TMP_StyleSheet); // default
 var obj1 = default(TMPro.TMP_StyleSheet); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -369,7 +369,7 @@ invoker2.Invoke(null);
 		public static void TMPro_TMP_SubMesh_op_Equality()
 		{var obj0 = default(TMPro.TMP_SubMesh); // default
 var obj1 = default(TMPro.TMP_SubMesh); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -379,7 +379,7 @@ invoker4.Invoke(null);
 		public static void TMPro_TMP_SubMesh_op_Inequality()
 		{var obj0 = default(TMPro.TMP_SubMesh); // default
 var obj1 = default(TMPro.TMP_SubMesh); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -398,7 +398,7 @@ invoker2.Invoke(null);
 		public static void TMPro_TMP_SubMeshUI_op_Equality()
 		{var obj0 = default(TMPro.TMP_SubMeshUI); // default
 var obj1 = default(TMPro.TMP_SubMeshUI); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -408,7 +408,7 @@ invoker4.Invoke(null);
 		public static void TMPro_TMP_SubMeshUI_op_Inequality()
 		{var obj0 = default(TMPro.TMP_SubMeshUI); // default
 var obj1 = default(TMPro.TMP_SubMeshUI); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -433,7 +433,7 @@ invoker2.Invoke(null);
 		public static void TMPro_TMP_Text_op_Equality()
 		{var obj0 = default(TMPro.TMP_Text); // default
 var obj1 = default(TMPro.TMP_Text); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -443,7 +443,7 @@ invoker4.Invoke(null);
 		public static void TMPro_TMP_Text_op_Inequality()
 		{var obj0 = default(TMPro.TMP_Text); // default
 var obj1 = default(TMPro.TMP_Text); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -465,7 +465,7 @@ invoker2.Invoke(null);
 		public static void TMPro_TextContainer_op_Equality()
 		{var obj0 = default(TMPro.TextContainer); // default
 var obj1 = default(TMPro.TextContainer); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -475,7 +475,7 @@ invoker4.Invoke(null);
 		public static void TMPro_TextContainer_op_Inequality()
 		{var obj0 = default(TMPro.TextContainer); // default
 var obj1 = default(TMPro.TextContainer); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -498,7 +498,7 @@ invoker2.Invoke(null);
 		public static void TMPro_TextMeshPro_op_Equality()
 		{var obj0 = default(TMPro.TextMeshPro); // default
 var obj1 = default(TMPro.TextMeshPro); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -508,7 +508,7 @@ invoker4.Invoke(null);
 		public static void TMPro_TextMeshPro_op_Inequality()
 		{var obj0 = default(TMPro.TextMeshPro); // default
 var obj1 = default(TMPro.TextMeshPro); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -531,7 +531,7 @@ invoker2.Invoke(null);
 		public static void TMPro_TextMeshProUGUI_op_Equality()
 		{var obj0 = default(TMPro.TextMeshProUGUI); // default
 var obj1 = default(TMPro.TextMeshProUGUI); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -541,7 +541,7 @@ invoker4.Invoke(null);
 		public static void TMPro_TextMeshProUGUI_op_Inequality()
 		{var obj0 = default(TMPro.TextMeshProUGUI); // default
 var obj1 = default(TMPro.TextMeshProUGUI); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -564,7 +564,7 @@ invoker2.Invoke(null);
 		public static void UnityEngine_Timeline_ActivationTrack_op_Equality()
 		{var obj0 = default(UnityEngine.Object); // default
 var obj1 = default(UnityEngine.Object); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -574,7 +574,7 @@ invoker4.Invoke(null);
 		public static void UnityEngine_Timeline_ActivationTrack_op_Inequality()
 		{var obj0 = default(UnityEngine.Object); // default
 var obj1 = default(UnityEngine.Object); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -597,7 +597,7 @@ invoker2.Invoke(null);
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Equality()
 		{var obj0 = default(UnityEngine.Object); // default
 var obj1 = default(UnityEngine.Object); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -607,7 +607,7 @@ invoker4.Invoke(null);
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality()
 		{var obj0 = default(UnityEngine.Object); // default
 var obj1 = default(UnityEngine.Object); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 != (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 != obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 invoker4.Invoke(null, obj0, obj1);
 invoker4.Invoke(null);
@@ -631,7 +631,7 @@ invoker2.Invoke(null);
 		public static void UnityEngine_Timeline_AnimationTrack_op_Equality()
 		{var obj0 = default(UnityEngine.Object); // default
 var obj1 = default(UnityEngine.Object); // default
-global::System.Object local2 = (global::UnityEngine.Object)obj0 == (global::UnityEngine.Object)obj1;
+global::System.Object local2 = obj0 == obj1;
 StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 // The three argument Invoke keeps the typed two operand path that equality nodes use.
 invoker4.Invoke(null, obj0, obj1);
