@@ -70,18 +70,18 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_CanvasGroup_op_Implicit()
 		{
-			UnityEngine.Object target = null;
+			UnityEngine.Object value = null;
 			// The explicit bool conversion is Unity's implicit existence check. Referencing it
-			// keeps op_Implicit in the build. A null target converts to false, and the value is
+			// keeps op_Implicit in the build. A null value converts to false, and the value is
 			// discarded.
-			bool result = (bool)target;
+			bool result = (bool)value;
 			// This single-argument, bool-returning invoker shape is separate from the two-argument
 			// shape used by the equality stubs. It needs its own instantiation, so every
 			// op_Implicit stub repeats it.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// As in the equality stubs, the argument-taking and argument-less Invoke calls are
 			// both kept, so neither overload gets pruned for this shape.
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -110,10 +110,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_CanvasRenderer_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -142,12 +142,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Canvas_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			// Each method's body is self-contained and touches no shared state. Stubs can be
 			// added, removed or reordered independently without affecting one another.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -183,12 +183,12 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_FilterFunctionDefinition_op_Implicit()
 		{
-			UnityEngine.Object target = null;
+			UnityEngine.Object value = null;
 			// The locals are initialized to null only so the code compiles. No real object is
 			// needed to force code generation.
-			bool result = (bool)target;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -220,10 +220,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelInputConfiguration_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -252,10 +252,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelSettings_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -284,10 +284,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_UIDocument_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -316,10 +316,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_UIRenderer_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -348,10 +348,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_StyleSheet_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -380,10 +380,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -412,10 +412,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -444,10 +444,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -476,10 +476,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_VectorImage_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -514,10 +514,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_UIElements_InputSystem_InputSystemEventSystem_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -546,10 +546,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_WheelCollider_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -578,10 +578,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Video_VideoClip_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -610,10 +610,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Video_VideoPlayer_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -642,10 +642,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_WindZone_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 
@@ -678,10 +678,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void AudioEffectHandler_op_Implicit()
 		{
-			UnityEngine.Object target = null;
-			bool result = (bool)target;
+			UnityEngine.Object value = null;
+			bool result = (bool)value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, target);
+			invoker.Invoke(null, value);
 			invoker.Invoke(null);
 		}
 	}

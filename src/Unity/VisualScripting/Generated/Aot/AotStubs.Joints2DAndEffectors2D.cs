@@ -28,7 +28,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			// The comparison is written out so a direct call to the overloaded operator appears in
 			// compiled code. The operands are null, and the result only has to exist.
-			var inv = left == right;
+			var result = left == right;
 			// Writing the closed type StaticFunctionInvoker<UnityEngine.Object,
 			// UnityEngine.Object, Boolean> here makes the ahead-of-time compiler generate code for
 			// it. Without a visible instantiation, calling the operator through this invoker at
@@ -52,7 +52,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = default(UnityEngine.Object);
 			// != is a separate operator method from ==, so it needs its own direct call and
 			// invoker to stay in the build.
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -69,7 +69,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The explicit cast calls UnityEngine.Object's implicit bool conversion. That
 			// conversion is the engine's existence check, false for null and for destroyed
 			// objects. Every op_Implicit stub keeps it through this cast.
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			// The conversion takes one operand, so its invoker instantiation is
 			// StaticFunctionInvoker<UnityEngine.Object, Boolean> rather than the three-argument
 			// form.
@@ -83,7 +83,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -94,7 +94,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -107,7 +107,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CompositeCollider2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -118,7 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -129,7 +129,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Joint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -154,7 +154,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -165,7 +165,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_AnchoredJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -200,7 +200,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -213,7 +213,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SpringJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -224,7 +224,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -235,7 +235,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -248,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_DistanceJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -259,7 +259,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -270,7 +270,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -283,7 +283,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_FrictionJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -294,7 +294,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -305,7 +305,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -318,7 +318,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_HingeJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -329,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -340,7 +340,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_RelativeJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -364,7 +364,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -388,7 +388,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SliderJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -399,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -410,7 +410,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -423,7 +423,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_TargetJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -434,7 +434,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -445,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -458,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_FixedJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -469,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -480,7 +480,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -493,7 +493,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_WheelJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -504,7 +504,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -515,7 +515,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -529,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Effector2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -540,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -551,7 +551,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -564,7 +564,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_AreaEffector2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -575,7 +575,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -586,7 +586,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -599,7 +599,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_BuoyancyEffector2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -610,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -621,7 +621,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -634,7 +634,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PointEffector2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -645,7 +645,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -656,7 +656,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -669,7 +669,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PlatformEffector2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -680,7 +680,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left == right;
+			var result = left == right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -691,7 +691,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{			
 			UnityEngine.Object left = default(UnityEngine.Object);
 			UnityEngine.Object right = default(UnityEngine.Object);
-			var inv = left != right;
+			var result = left != right;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, left, right);
 			statInv.Invoke(null);
@@ -704,7 +704,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SurfaceEffector2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool inv = (bool)value;
+			bool result = (bool)value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);

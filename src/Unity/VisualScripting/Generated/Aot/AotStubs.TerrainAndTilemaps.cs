@@ -27,7 +27,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object pB = default(UnityEngine.Object);
             // The result is unused; what this line contributes is a compiled reference to
             // op_Equality. With both operands null, the value is true.
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 // The type arguments mirror the operator signature: two operands, then the bool
@@ -51,7 +51,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
             // With both operands null, this evaluates to false, the opposite of the equality stub.
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -70,7 +70,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object pExists = default(UnityEngine.Object);
             // The cast calls UnityEngine.Object's implicit bool conversion; for the null local it
             // yields false. The value is unused, as with the operators above.
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 // The invoker has one operand plus the bool result, matching the conversion's
@@ -86,7 +86,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -100,7 +100,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -117,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ConstantForce2D_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -145,7 +145,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -162,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicsMaterial2D_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -176,7 +176,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -190,7 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_LowLevelPhysics2D_PhysicsLowLevelSettings2D_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -221,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -235,7 +235,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -252,7 +252,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SpriteMask_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -266,7 +266,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -297,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Terrain_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -325,7 +325,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -342,7 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tree_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -356,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -370,7 +370,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SpeedTreeWindAsset_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -401,7 +401,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -415,7 +415,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -431,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainData_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -445,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -459,7 +459,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -476,7 +476,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainLayer_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -490,7 +490,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -504,7 +504,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -521,7 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainCollider_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -535,7 +535,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -549,7 +549,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -566,7 +566,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TextMesh_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -580,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -594,7 +594,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -610,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Font_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -624,7 +624,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -638,7 +638,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -655,7 +655,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_GridBrushBase_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -669,7 +669,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -683,7 +683,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -699,7 +699,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_Tile_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -713,7 +713,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -727,7 +727,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -744,7 +744,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TileBase_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -758,7 +758,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -772,7 +772,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -788,7 +788,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_Tilemap_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -802,7 +802,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -816,7 +816,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -832,7 +832,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool pSettings = (bool)pExists;
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -846,7 +846,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA == pB;
+            bool result = pA == pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -860,7 +860,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object pA = default(UnityEngine.Object);
             UnityEngine.Object pB = default(UnityEngine.Object);
-            bool aot = pA != pB;
+            bool result = pA != pB;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
@@ -875,14 +875,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Implicit()
         {
-            UnityEngine.Object pA = default(UnityEngine.Object);
-            // The local is named pA here, but it is passed the same way as pExists in the other
-            // conversions; the referenced operator and invoker type are unchanged.
-            bool pSettings = (bool)pA;
+            UnityEngine.Object pExists = default(UnityEngine.Object);
+            bool result = (bool)pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-                invoker.Invoke(null, pA);
+                invoker.Invoke(null, pExists);
                 invoker.Invoke(null);
             }
         }

@@ -23,13 +23,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Both operands are declared as UnityEngine.Object, so the != below binds to the
 			// operator on UnityEngine.Object, whichever type the method name mentions. The default
 			// here is null for both operands.
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			// Writing the operator out makes the compiled body call op_Inequality directly, where
 			// the ahead-of-time compiler can see it. A call that a script reaches only at runtime
 			// leaves no such reference. With both operands null, Unity's comparison treats them as
 			// equal, so this yields false.
-			var additive3 = additive1 != additive2;
+			var result = arg0 != arg1;
 			// Naming this closed generic type makes native code exist for StaticFunctionInvoker
 			// with exactly these arguments. An ahead-of-time build cannot produce that code at
 			// runtime. The type arguments follow the operator's signature: two UnityEngine.Object
@@ -39,7 +39,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The leading default(object) fills the target position, which a static operator does
 			// not need. The two typed arguments make the overload taking both parameters get
 			// compiled for this closed type.
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			// Calls the overload that takes only the target, so that entry point is compiled for
 			// this closed type too. Keep both Invoke lines, because each one pulls in a different
 			// overload.
@@ -53,18 +53,18 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			// The explicit cast still resolves to UnityEngine.Object's implicit bool conversion,
 			// which is why the stub is named op_Implicit. For the null operand here it yields
 			// false, since Unity tests a missing or destroyed object as false.
-			var additive1 = (bool)additive0;
+			var result = (bool)arg0;
 			// A conversion has one parameter type plus the bool result, so only two type arguments
 			// are given. The three-argument form would compile a different closed type and leave
 			// this one missing.
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
 			// Passes the single operand after the target slot, which compiles the one-argument
 			// overload.
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		/// <summary>
@@ -77,400 +77,400 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Declaring these operands as a derived type would still bind to UnityEngine.Object's
 			// == unless that type declares its own. C# searches the operand types and their bases
 			// for the operator.
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
 			// This emits a direct call to op_Equality. The != stub does not cover it, because each
 			// operator is a separate method that stripping can remove on its own.
-			var additive3 = additive1 == additive2;
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_Marker_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_Marker_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_Marker_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_MarkerTrack_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_MarkerTrack_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_MarkerTrack_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalTrack_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalTrack_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalAsset_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalAsset_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalEmitter_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalEmitter_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalReceiver_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_SignalReceiver_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_GroupTrack_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_GroupTrack_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_PlayableTrack_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void UnityEngine_Timeline_PlayableTrack_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		/// <summary>
@@ -480,59 +480,59 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void TimelinePreferences_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void TimelinePreferences_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void TimelinePreferences_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void TimelineProjectSettings_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void TimelineProjectSettings_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void TimelineProjectSettings_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		/// <summary>
@@ -542,78 +542,78 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void Unity_VisualScripting_AnimatorMessageListener_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_AnimatorMessageListener_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_AnimatorMessageListener_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqBehaviour_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqBehaviour_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqBehaviour_op_Inequality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 != additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 != arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqScriptableObject_op_Implicit()
 		{
-			UnityEngine.Object additive0 = default(UnityEngine.Object);
-			var additive1 = (bool)additive0;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			var result = (bool)arg0;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive0);
+			sinvoker_0.Invoke(default(object), arg0);
 			sinvoker_0.Invoke(default(object));
 		}
 		[Preserve]
 		public static void Unity_VisualScripting_LudiqScriptableObject_op_Equality()
 		{
-			UnityEngine.Object additive1 = default(UnityEngine.Object);
-			UnityEngine.Object additive2 = default(UnityEngine.Object);
-			var additive3 = additive1 == additive2;
+			UnityEngine.Object arg0 = default(UnityEngine.Object);
+			UnityEngine.Object arg1 = default(UnityEngine.Object);
+			var result = arg0 == arg1;
 			var sinvoker_0 = new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-			sinvoker_0.Invoke(default(object), additive1, additive2);
+			sinvoker_0.Invoke(default(object), arg0, arg1);
 			sinvoker_0.Invoke(default(object));
 		}
 	}
