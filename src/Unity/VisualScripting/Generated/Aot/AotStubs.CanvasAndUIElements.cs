@@ -71,10 +71,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CanvasGroup_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			// The explicit bool conversion is Unity's implicit existence check. Referencing it
+			// The conversion to bool is Unity's implicit existence check. Referencing it
 			// keeps op_Implicit in the build. A null value converts to false, and the value is
 			// discarded.
-			bool result = (bool)value;
+			bool result = value;
 			// This single-argument, bool-returning invoker shape is separate from the two-argument
 			// shape used by the equality stubs. It needs its own instantiation, so every
 			// op_Implicit stub repeats it.
@@ -111,7 +111,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CanvasRenderer_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Canvas_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			// Each method's body is self-contained and touches no shared state. Stubs can be
 			// added, removed or reordered independently without affecting one another.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -186,7 +186,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			// The locals are initialized to null only so the code compiles. No real object is
 			// needed to force code generation.
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -221,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelInputConfiguration_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -253,7 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelSettings_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -285,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_UIDocument_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -317,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_UIRenderer_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -349,7 +349,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_StyleSheet_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -381,7 +381,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -413,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -445,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -477,7 +477,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_VectorImage_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -515,7 +515,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_InputSystem_InputSystemEventSystem_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -547,7 +547,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_WheelCollider_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -579,7 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Video_VideoClip_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -611,7 +611,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Video_VideoPlayer_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -643,7 +643,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_WindZone_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);
@@ -679,7 +679,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void AudioEffectHandler_op_Implicit()
 		{
 			UnityEngine.Object value = null;
-			bool result = (bool)value;
+			bool result = value;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, value);
 			invoker.Invoke(null);

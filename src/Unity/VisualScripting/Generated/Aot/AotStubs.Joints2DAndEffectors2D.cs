@@ -66,10 +66,10 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PolygonCollider2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			// The explicit cast calls UnityEngine.Object's implicit bool conversion. That
+			// The assignment to bool calls UnityEngine.Object's implicit bool conversion. That
 			// conversion is the engine's existence check, false for null and for destroyed
-			// objects. Every op_Implicit stub keeps it through this cast.
-			bool result = (bool)value;
+			// objects. Every op_Implicit stub keeps it through this assignment.
+			bool result = value;
 			// The conversion takes one operand, so its invoker instantiation is
 			// StaticFunctionInvoker<UnityEngine.Object, Boolean> rather than the three-argument
 			// form.
@@ -107,7 +107,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_CompositeCollider2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Joint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_AnchoredJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -213,7 +213,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SpringJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -248,7 +248,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_DistanceJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -283,7 +283,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_FrictionJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -318,7 +318,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_HingeJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_RelativeJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -388,7 +388,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SliderJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -423,7 +423,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_TargetJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -458,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_FixedJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -493,7 +493,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_WheelJoint2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -529,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_Effector2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -564,7 +564,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_AreaEffector2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -599,7 +599,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_BuoyancyEffector2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -634,7 +634,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PointEffector2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -669,7 +669,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_PlatformEffector2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);
@@ -704,7 +704,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_SurfaceEffector2D_op_Implicit()
 		{			
 			UnityEngine.Object value = default(UnityEngine.Object);
-			bool result = (bool)value;
+			bool result = value;
 			var statInv = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(default(MethodInfo));			
 			statInv.Invoke(null, value);
 			statInv.Invoke(null);

@@ -68,9 +68,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicsUpdateBehaviour2D_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            // The cast calls UnityEngine.Object's implicit bool conversion; for the null local it
-            // yields false. The value is unused, as with the operators above.
-            bool result = (bool)pExists;
+            // The assignment calls UnityEngine.Object's implicit bool conversion; for the null local
+            // it yields false. The value is unused, as with the operators above.
+            bool result = pExists;
             
             {
                 // The invoker has one operand plus the bool result, matching the conversion's
@@ -117,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ConstantForce2D_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -162,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicsMaterial2D_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_LowLevelPhysics2D_PhysicsLowLevelSettings2D_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -252,7 +252,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SpriteMask_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -297,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Terrain_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -342,7 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tree_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SpeedTreeWindAsset_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -431,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainData_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -476,7 +476,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainLayer_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -521,7 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainCollider_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -566,7 +566,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TextMesh_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -610,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Font_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -655,7 +655,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_GridBrushBase_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -699,7 +699,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_Tile_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -744,7 +744,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TileBase_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -788,7 +788,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_Tilemap_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -832,7 +832,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -876,7 +876,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Implicit()
         {
             UnityEngine.Object pExists = default(UnityEngine.Object);
-            bool result = (bool)pExists;
+            bool result = pExists;
             
             {
                 var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);

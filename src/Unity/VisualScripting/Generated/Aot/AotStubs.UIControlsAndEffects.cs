@@ -57,10 +57,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            // The cast is written explicitly, but it resolves to the same implicit conversion from
-            // Object to bool. A null arg0 converts to false. So does a reference to an object that
-            // Unity has already destroyed.
-            bool result = (bool)(arg0);
+            // The assignment resolves to the implicit conversion from Object to bool. A null arg0
+            // converts to false. So does a reference to an object that Unity has already
+            // destroyed.
+            bool result = arg0;
 
             // Two type arguments, not three: the conversion takes one Object and returns bool.
             // That makes it a separate closed generic type from the one the comparison stubs
@@ -121,7 +121,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Mask_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_Mask_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -172,7 +172,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_MaskableGraphic_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -223,7 +223,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_RawImage_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_RawImage_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -276,7 +276,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_RectMask2D_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_RectMask2D_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -326,7 +326,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_ScrollRect_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_ScrollRect_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -377,7 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Scrollbar_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_Scrollbar_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -429,7 +429,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Selectable_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_Selectable_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -473,14 +473,14 @@ namespace Unity.VisualScripting.Generated.Aot
         }
 
         /// <summary>
-        /// Slider existence check. The direct cast and the invoker call both reach the same
+        /// Slider existence check. The assignment and the invoker call both reach the same
         /// conversion.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UI_Slider_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_Slider_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -531,7 +531,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Text_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_Text_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -581,7 +581,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Toggle_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_Toggle_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -632,7 +632,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_ToggleGroup_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_ToggleGroup_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -683,7 +683,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_BaseMeshEffect_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -733,7 +733,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Outline_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_Outline_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -783,7 +783,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_PositionAsUV1_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -833,7 +833,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UI_Shadow_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_Shadow_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -884,7 +884,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UIElements_PanelEventHandler_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -934,7 +934,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UIElements_PanelRaycaster_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
@@ -984,7 +984,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_WorldDocumentRaycaster_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            bool result = (bool)(arg0);
+            bool result = arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UIElements_WorldDocumentRaycaster_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
