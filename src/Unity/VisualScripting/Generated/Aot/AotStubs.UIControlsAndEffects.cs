@@ -41,12 +41,12 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The target is null because the operator is static and belongs to no instance. Both
             // operands are passed, matching the two-argument shape of the operator.
-            object ret_UnityEngine_UI_LayoutGroup_op_Inequality_0 = invoker_UnityEngine_UI_LayoutGroup_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_LayoutGroup_op_Inequality.Invoke(null, arg0, arg1);
 
             // Only the target is passed here, a different call shape from the line above. Keeping
             // both lines keeps whichever Invoke overloads each shape binds to for this
             // instantiation.
-            object ret_UnityEngine_UI_LayoutGroup_op_Inequality_1 = invoker_UnityEngine_UI_LayoutGroup_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_LayoutGroup_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -68,11 +68,11 @@ namespace Unity.VisualScripting.Generated.Aot
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_VerticalLayoutGroup_op_Implicit_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             // One argument after the null target, matching the single operand of the conversion.
-            object ret_UnityEngine_UI_VerticalLayoutGroup_op_Implicit_0 = invoker_UnityEngine_UI_VerticalLayoutGroup_op_Implicit_0.Invoke(null, arg0);
+            invoker_UnityEngine_UI_VerticalLayoutGroup_op_Implicit_0.Invoke(null, arg0);
 
             // Target only, as in the comparison stubs, so the conversion invoker gets the same
             // pair of call shapes.
-            object ret_UnityEngine_UI_VerticalLayoutGroup_op_Implicit_1 = invoker_UnityEngine_UI_VerticalLayoutGroup_op_Implicit_0.Invoke(null);
+            invoker_UnityEngine_UI_VerticalLayoutGroup_op_Implicit_0.Invoke(null);
         }
 
         /// <summary>
@@ -90,9 +90,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_VerticalLayoutGroup_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_VerticalLayoutGroup_op_Equality_0 = invoker_UnityEngine_UI_VerticalLayoutGroup_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_VerticalLayoutGroup_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_VerticalLayoutGroup_op_Equality_1 = invoker_UnityEngine_UI_VerticalLayoutGroup_op_Equality.Invoke(null);
+            invoker_UnityEngine_UI_VerticalLayoutGroup_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -108,9 +108,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_VerticalLayoutGroup_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_VerticalLayoutGroup_op_Inequality_0 = invoker_UnityEngine_UI_VerticalLayoutGroup_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_VerticalLayoutGroup_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_VerticalLayoutGroup_op_Inequality_1 = invoker_UnityEngine_UI_VerticalLayoutGroup_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_VerticalLayoutGroup_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -125,9 +125,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_Mask_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Mask_op_Implicit_0 = invoker_UnityEngine_UI_Mask_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UI_Mask_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UI_Mask_op_Implicit_1 = invoker_UnityEngine_UI_Mask_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UI_Mask_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -142,9 +142,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_Mask_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Mask_op_Equality_0 = invoker_UnityEngine_UI_Mask_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_Mask_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_Mask_op_Equality_1 = invoker_UnityEngine_UI_Mask_op_Equality.Invoke(null);
+            invoker_UnityEngine_UI_Mask_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_Mask_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Mask_op_Inequality_0 = invoker_UnityEngine_UI_Mask_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_Mask_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_Mask_op_Inequality_1 = invoker_UnityEngine_UI_Mask_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_Mask_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -176,9 +176,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_MaskableGraphic_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_MaskableGraphic_op_Implicit_0 = invoker_UnityEngine_UI_MaskableGraphic_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UI_MaskableGraphic_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UI_MaskableGraphic_op_Implicit_1 = invoker_UnityEngine_UI_MaskableGraphic_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UI_MaskableGraphic_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -193,9 +193,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_MaskableGraphic_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_MaskableGraphic_op_Equality_0 = invoker_UnityEngine_UI_MaskableGraphic_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_MaskableGraphic_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_MaskableGraphic_op_Equality_1 = invoker_UnityEngine_UI_MaskableGraphic_op_Equality.Invoke(null);
+            invoker_UnityEngine_UI_MaskableGraphic_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -210,9 +210,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_MaskableGraphic_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_MaskableGraphic_op_Inequality_0 = invoker_UnityEngine_UI_MaskableGraphic_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_MaskableGraphic_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_MaskableGraphic_op_Inequality_1 = invoker_UnityEngine_UI_MaskableGraphic_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_MaskableGraphic_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -227,9 +227,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_RawImage_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_RawImage_op_Implicit_0 = invoker_UnityEngine_UI_RawImage_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UI_RawImage_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UI_RawImage_op_Implicit_1 = invoker_UnityEngine_UI_RawImage_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UI_RawImage_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -245,9 +245,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_RawImage_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_RawImage_op_Equality_0 = invoker_UnityEngine_UI_RawImage_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_RawImage_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_RawImage_op_Equality_1 = invoker_UnityEngine_UI_RawImage_op_Equality.Invoke(null);
+            invoker_UnityEngine_UI_RawImage_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -263,9 +263,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_RawImage_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_RawImage_op_Inequality_0 = invoker_UnityEngine_UI_RawImage_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_RawImage_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_RawImage_op_Inequality_1 = invoker_UnityEngine_UI_RawImage_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_RawImage_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -280,9 +280,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_RectMask2D_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_RectMask2D_op_Implicit_0 = invoker_UnityEngine_UI_RectMask2D_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UI_RectMask2D_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UI_RectMask2D_op_Implicit_1 = invoker_UnityEngine_UI_RectMask2D_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UI_RectMask2D_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -297,9 +297,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_RectMask2D_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_RectMask2D_op_Equality_0 = invoker_UnityEngine_UI_RectMask2D_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_RectMask2D_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_RectMask2D_op_Equality_1 = invoker_UnityEngine_UI_RectMask2D_op_Equality.Invoke(null);
+            invoker_UnityEngine_UI_RectMask2D_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -314,9 +314,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_RectMask2D_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_RectMask2D_op_Inequality_0 = invoker_UnityEngine_UI_RectMask2D_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_RectMask2D_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_RectMask2D_op_Inequality_1 = invoker_UnityEngine_UI_RectMask2D_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_RectMask2D_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -330,9 +330,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_ScrollRect_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_ScrollRect_op_Implicit_0 = invoker_UnityEngine_UI_ScrollRect_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UI_ScrollRect_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UI_ScrollRect_op_Implicit_1 = invoker_UnityEngine_UI_ScrollRect_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UI_ScrollRect_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -348,9 +348,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_ScrollRect_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_ScrollRect_op_Equality_0 = invoker_UnityEngine_UI_ScrollRect_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_ScrollRect_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_ScrollRect_op_Equality_1 = invoker_UnityEngine_UI_ScrollRect_op_Equality.Invoke(null);
+            invoker_UnityEngine_UI_ScrollRect_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -365,9 +365,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_ScrollRect_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_ScrollRect_op_Inequality_0 = invoker_UnityEngine_UI_ScrollRect_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_ScrollRect_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_ScrollRect_op_Inequality_1 = invoker_UnityEngine_UI_ScrollRect_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_ScrollRect_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -381,9 +381,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_Scrollbar_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Scrollbar_op_Implicit_0 = invoker_UnityEngine_UI_Scrollbar_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UI_Scrollbar_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UI_Scrollbar_op_Implicit_1 = invoker_UnityEngine_UI_Scrollbar_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UI_Scrollbar_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -399,9 +399,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_Scrollbar_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Scrollbar_op_Equality_0 = invoker_UnityEngine_UI_Scrollbar_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_Scrollbar_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_Scrollbar_op_Equality_1 = invoker_UnityEngine_UI_Scrollbar_op_Equality.Invoke(null);
+            invoker_UnityEngine_UI_Scrollbar_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -417,9 +417,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_Scrollbar_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Scrollbar_op_Inequality_0 = invoker_UnityEngine_UI_Scrollbar_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_Scrollbar_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_Scrollbar_op_Inequality_1 = invoker_UnityEngine_UI_Scrollbar_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_Scrollbar_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -433,9 +433,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_Selectable_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Selectable_op_Implicit_0 = invoker_UnityEngine_UI_Selectable_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UI_Selectable_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UI_Selectable_op_Implicit_1 = invoker_UnityEngine_UI_Selectable_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UI_Selectable_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -450,9 +450,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_Selectable_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Selectable_op_Equality_0 = invoker_UnityEngine_UI_Selectable_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_Selectable_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_Selectable_op_Equality_1 = invoker_UnityEngine_UI_Selectable_op_Equality.Invoke(null);
+            invoker_UnityEngine_UI_Selectable_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -467,9 +467,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_Selectable_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Selectable_op_Inequality_0 = invoker_UnityEngine_UI_Selectable_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_Selectable_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_Selectable_op_Inequality_1 = invoker_UnityEngine_UI_Selectable_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_Selectable_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -484,9 +484,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_Slider_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Slider_op_Implicit_0 = invoker_UnityEngine_UI_Slider_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UI_Slider_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UI_Slider_op_Implicit_1 = invoker_UnityEngine_UI_Slider_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UI_Slider_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -502,9 +502,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_Slider_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Slider_op_Equality_0 = invoker_UnityEngine_UI_Slider_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_Slider_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_Slider_op_Equality_1 = invoker_UnityEngine_UI_Slider_op_Equality.Invoke(null);
+            invoker_UnityEngine_UI_Slider_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -519,9 +519,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_Slider_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Slider_op_Inequality_0 = invoker_UnityEngine_UI_Slider_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_Slider_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_Slider_op_Inequality_1 = invoker_UnityEngine_UI_Slider_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_Slider_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -535,9 +535,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_Text_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Text_op_Implicit_0 = invoker_UnityEngine_UI_Text_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UI_Text_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UI_Text_op_Implicit_1 = invoker_UnityEngine_UI_Text_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UI_Text_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -552,9 +552,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_Text_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Text_op_Equality_0 = invoker_UnityEngine_UI_Text_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_Text_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_Text_op_Equality_1 = invoker_UnityEngine_UI_Text_op_Equality.Invoke(null);
+            invoker_UnityEngine_UI_Text_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -569,9 +569,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_Text_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Text_op_Inequality_0 = invoker_UnityEngine_UI_Text_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_Text_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_Text_op_Inequality_1 = invoker_UnityEngine_UI_Text_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_Text_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -585,9 +585,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_Toggle_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Toggle_op_Implicit_0 = invoker_UnityEngine_UI_Toggle_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UI_Toggle_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UI_Toggle_op_Implicit_1 = invoker_UnityEngine_UI_Toggle_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UI_Toggle_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -603,9 +603,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_Toggle_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Toggle_op_Equality_0 = invoker_UnityEngine_UI_Toggle_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_Toggle_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_Toggle_op_Equality_1 = invoker_UnityEngine_UI_Toggle_op_Equality.Invoke(null);
+            invoker_UnityEngine_UI_Toggle_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -620,9 +620,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_Toggle_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Toggle_op_Inequality_0 = invoker_UnityEngine_UI_Toggle_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_Toggle_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_Toggle_op_Inequality_1 = invoker_UnityEngine_UI_Toggle_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_Toggle_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -636,9 +636,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_ToggleGroup_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_ToggleGroup_op_Implicit_0 = invoker_UnityEngine_UI_ToggleGroup_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UI_ToggleGroup_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UI_ToggleGroup_op_Implicit_1 = invoker_UnityEngine_UI_ToggleGroup_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UI_ToggleGroup_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -653,9 +653,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_ToggleGroup_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_ToggleGroup_op_Equality_0 = invoker_UnityEngine_UI_ToggleGroup_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_ToggleGroup_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_ToggleGroup_op_Equality_1 = invoker_UnityEngine_UI_ToggleGroup_op_Equality.Invoke(null);
+            invoker_UnityEngine_UI_ToggleGroup_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -670,9 +670,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_ToggleGroup_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_ToggleGroup_op_Inequality_0 = invoker_UnityEngine_UI_ToggleGroup_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_ToggleGroup_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_ToggleGroup_op_Inequality_1 = invoker_UnityEngine_UI_ToggleGroup_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_ToggleGroup_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -687,9 +687,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_BaseMeshEffect_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_BaseMeshEffect_op_Implicit_0 = invoker_UnityEngine_UI_BaseMeshEffect_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UI_BaseMeshEffect_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UI_BaseMeshEffect_op_Implicit_1 = invoker_UnityEngine_UI_BaseMeshEffect_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UI_BaseMeshEffect_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -704,9 +704,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_BaseMeshEffect_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_BaseMeshEffect_op_Equality_0 = invoker_UnityEngine_UI_BaseMeshEffect_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_BaseMeshEffect_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_BaseMeshEffect_op_Equality_1 = invoker_UnityEngine_UI_BaseMeshEffect_op_Equality.Invoke(null);
+            invoker_UnityEngine_UI_BaseMeshEffect_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -721,9 +721,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_BaseMeshEffect_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_BaseMeshEffect_op_Inequality_0 = invoker_UnityEngine_UI_BaseMeshEffect_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_BaseMeshEffect_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_BaseMeshEffect_op_Inequality_1 = invoker_UnityEngine_UI_BaseMeshEffect_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_BaseMeshEffect_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -737,9 +737,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_Outline_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Outline_op_Implicit_0 = invoker_UnityEngine_UI_Outline_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UI_Outline_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UI_Outline_op_Implicit_1 = invoker_UnityEngine_UI_Outline_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UI_Outline_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -754,9 +754,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_Outline_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Outline_op_Equality_0 = invoker_UnityEngine_UI_Outline_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_Outline_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_Outline_op_Equality_1 = invoker_UnityEngine_UI_Outline_op_Equality.Invoke(null);
+            invoker_UnityEngine_UI_Outline_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -771,9 +771,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_Outline_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Outline_op_Inequality_0 = invoker_UnityEngine_UI_Outline_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_Outline_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_Outline_op_Inequality_1 = invoker_UnityEngine_UI_Outline_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_Outline_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -787,9 +787,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_PositionAsUV1_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_PositionAsUV1_op_Implicit_0 = invoker_UnityEngine_UI_PositionAsUV1_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UI_PositionAsUV1_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UI_PositionAsUV1_op_Implicit_1 = invoker_UnityEngine_UI_PositionAsUV1_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UI_PositionAsUV1_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -804,9 +804,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_PositionAsUV1_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_PositionAsUV1_op_Equality_0 = invoker_UnityEngine_UI_PositionAsUV1_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_PositionAsUV1_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_PositionAsUV1_op_Equality_1 = invoker_UnityEngine_UI_PositionAsUV1_op_Equality.Invoke(null);
+            invoker_UnityEngine_UI_PositionAsUV1_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -821,9 +821,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_PositionAsUV1_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_PositionAsUV1_op_Inequality_0 = invoker_UnityEngine_UI_PositionAsUV1_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_PositionAsUV1_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_PositionAsUV1_op_Inequality_1 = invoker_UnityEngine_UI_PositionAsUV1_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_PositionAsUV1_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -837,9 +837,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UI_Shadow_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Shadow_op_Implicit_0 = invoker_UnityEngine_UI_Shadow_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UI_Shadow_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UI_Shadow_op_Implicit_1 = invoker_UnityEngine_UI_Shadow_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UI_Shadow_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -854,9 +854,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_Shadow_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Shadow_op_Equality_0 = invoker_UnityEngine_UI_Shadow_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_Shadow_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_Shadow_op_Equality_1 = invoker_UnityEngine_UI_Shadow_op_Equality.Invoke(null);
+            invoker_UnityEngine_UI_Shadow_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -871,9 +871,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UI_Shadow_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UI_Shadow_op_Inequality_0 = invoker_UnityEngine_UI_Shadow_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UI_Shadow_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UI_Shadow_op_Inequality_1 = invoker_UnityEngine_UI_Shadow_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UI_Shadow_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -888,9 +888,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UIElements_PanelEventHandler_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UIElements_PanelEventHandler_op_Implicit_0 = invoker_UnityEngine_UIElements_PanelEventHandler_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UIElements_PanelEventHandler_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UIElements_PanelEventHandler_op_Implicit_1 = invoker_UnityEngine_UIElements_PanelEventHandler_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UIElements_PanelEventHandler_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -905,9 +905,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UIElements_PanelEventHandler_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UIElements_PanelEventHandler_op_Equality_0 = invoker_UnityEngine_UIElements_PanelEventHandler_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UIElements_PanelEventHandler_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UIElements_PanelEventHandler_op_Equality_1 = invoker_UnityEngine_UIElements_PanelEventHandler_op_Equality.Invoke(null);
+            invoker_UnityEngine_UIElements_PanelEventHandler_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -922,9 +922,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UIElements_PanelEventHandler_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UIElements_PanelEventHandler_op_Inequality_0 = invoker_UnityEngine_UIElements_PanelEventHandler_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UIElements_PanelEventHandler_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UIElements_PanelEventHandler_op_Inequality_1 = invoker_UnityEngine_UIElements_PanelEventHandler_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UIElements_PanelEventHandler_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -938,9 +938,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UIElements_PanelRaycaster_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UIElements_PanelRaycaster_op_Implicit_0 = invoker_UnityEngine_UIElements_PanelRaycaster_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UIElements_PanelRaycaster_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UIElements_PanelRaycaster_op_Implicit_1 = invoker_UnityEngine_UIElements_PanelRaycaster_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UIElements_PanelRaycaster_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -955,9 +955,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UIElements_PanelRaycaster_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UIElements_PanelRaycaster_op_Equality_0 = invoker_UnityEngine_UIElements_PanelRaycaster_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UIElements_PanelRaycaster_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UIElements_PanelRaycaster_op_Equality_1 = invoker_UnityEngine_UIElements_PanelRaycaster_op_Equality.Invoke(null);
+            invoker_UnityEngine_UIElements_PanelRaycaster_op_Equality.Invoke(null);
         }
 
         /// <summary>
@@ -972,9 +972,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UIElements_PanelRaycaster_op_Inequality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UIElements_PanelRaycaster_op_Inequality_0 = invoker_UnityEngine_UIElements_PanelRaycaster_op_Inequality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UIElements_PanelRaycaster_op_Inequality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UIElements_PanelRaycaster_op_Inequality_1 = invoker_UnityEngine_UIElements_PanelRaycaster_op_Inequality.Invoke(null);
+            invoker_UnityEngine_UIElements_PanelRaycaster_op_Inequality.Invoke(null);
         }
 
         /// <summary>
@@ -988,9 +988,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker_UnityEngine_UIElements_WorldDocumentRaycaster_op_Implicit = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UIElements_WorldDocumentRaycaster_op_Implicit_0 = invoker_UnityEngine_UIElements_WorldDocumentRaycaster_op_Implicit.Invoke(null, arg0);
+            invoker_UnityEngine_UIElements_WorldDocumentRaycaster_op_Implicit.Invoke(null, arg0);
 
-            object ret_UnityEngine_UIElements_WorldDocumentRaycaster_op_Implicit_1 = invoker_UnityEngine_UIElements_WorldDocumentRaycaster_op_Implicit.Invoke(null);
+            invoker_UnityEngine_UIElements_WorldDocumentRaycaster_op_Implicit.Invoke(null);
         }
 
         /// <summary>
@@ -1006,9 +1006,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker_UnityEngine_UIElements_WorldDocumentRaycaster_op_Equality = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
-            object ret_UnityEngine_UIElements_WorldDocumentRaycaster_op_Equality_0 = invoker_UnityEngine_UIElements_WorldDocumentRaycaster_op_Equality.Invoke(null, arg0, arg1);
+            invoker_UnityEngine_UIElements_WorldDocumentRaycaster_op_Equality.Invoke(null, arg0, arg1);
 
-            object ret_UnityEngine_UIElements_WorldDocumentRaycaster_op_Equality_1 = invoker_UnityEngine_UIElements_WorldDocumentRaycaster_op_Equality.Invoke(null);
+            invoker_UnityEngine_UIElements_WorldDocumentRaycaster_op_Equality.Invoke(null);
         }
     }
 }
