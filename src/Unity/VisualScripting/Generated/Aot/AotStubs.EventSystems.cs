@@ -24,14 +24,14 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
             // Using the operator directly keeps the inequality operator itself.
-            var r0 = (u0 != u1);
+            var result = (u0 != u1);
             // Creating the invoker with these exact type arguments keeps the generic instantiation
             // that visual scripting uses to call the operator by reflection.
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Both Invoke overloads are named so the typed and the untyped call paths are each
             // kept.
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Implicit stands for the bool conversion that Unity objects support, used in graph
@@ -42,11 +42,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object u0 = null;
             // The cast asks for the conversion of an object to bool, which is false for null or
             // destroyed objects.
-            var r0 = (bool)u0;
+            var result = (bool)u0;
             // One argument and a bool result match the conversion operator's signature.
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0);
-            o0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Equality and Inequality stubs each keep their own operator and invoker; removing one
@@ -58,10 +58,10 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object u1 = null;
             // Unity's == also treats destroyed objects as equal to null, which is why graphs need
             // this operator and not plain reference comparison.
-            var r0 = (u0 == u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 == u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality keeps the != operator separately; it is not derived from == here.
@@ -70,10 +70,10 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_EventSystem_op_Inequality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 != u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 != u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The stubs from here on repeat the same three-operator pattern for each event-system type
@@ -82,28 +82,28 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_EventSystems_EventTrigger_op_Implicit() {
             UnityEngine.Object u0 = null;
-            var r0 = (bool)u0;
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0);
-            o0.Invoke(null);
+            var result = (bool)u0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_EventTrigger_op_Equality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 == u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 == u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_EventTrigger_op_Inequality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 != u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 != u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// BaseInput gets the same conversion, equality and inequality stubs.
@@ -111,28 +111,28 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_EventSystems_BaseInput_op_Implicit() {
             UnityEngine.Object u0 = null;
-            var r0 = (bool)u0;
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0);
-            o0.Invoke(null);
+            var result = (bool)u0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_BaseInput_op_Equality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 == u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 == u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_BaseInput_op_Inequality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 != u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 != u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Input-module types each get their own stub set because graph nodes reference operators
@@ -141,54 +141,54 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit() {
             UnityEngine.Object u0 = null;
-            var r0 = (bool)u0;
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0);
-            o0.Invoke(null);
+            var result = (bool)u0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_BaseInputModule_op_Equality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 == u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 == u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_BaseInputModule_op_Inequality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 != u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 != u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit() {
             UnityEngine.Object u0 = null;
-            var r0 = (bool)u0;
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0);
-            o0.Invoke(null);
+            var result = (bool)u0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Equality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 == u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 == u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_PointerInputModule_op_Inequality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 != u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 != u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// StandaloneInputModule is covered separately even though it derives from
@@ -197,28 +197,28 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit() {
             UnityEngine.Object u0 = null;
-            var r0 = (bool)u0;
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0);
-            o0.Invoke(null);
+            var result = (bool)u0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Equality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 == u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 == u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Inequality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 != u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 != u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Raycaster types follow; every type listed keeps all three operators.
@@ -226,28 +226,28 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit() {
             UnityEngine.Object u0 = null;
-            var r0 = (bool)u0;
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0);
-            o0.Invoke(null);
+            var result = (bool)u0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Equality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 == u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 == u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Inequality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 != u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 != u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The 2D raycaster is covered alongside the 3D one below.
@@ -255,54 +255,54 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit() {
             UnityEngine.Object u0 = null;
-            var r0 = (bool)u0;
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0);
-            o0.Invoke(null);
+            var result = (bool)u0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Equality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 == u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 == u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Inequality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 != u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 != u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit() {
             UnityEngine.Object u0 = null;
-            var r0 = (bool)u0;
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0);
-            o0.Invoke(null);
+            var result = (bool)u0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Equality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 == u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 == u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Inequality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 != u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 != u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// UIBehaviour is the base for the event-system components above and has its own stub set
@@ -311,28 +311,28 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit() {
             UnityEngine.Object u0 = null;
-            var r0 = (bool)u0;
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0);
-            o0.Invoke(null);
+            var result = (bool)u0;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Equality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 == u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 == u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Inequality() {
             UnityEngine.Object u0 = null;
             UnityEngine.Object u1 = null;
-            var r0 = (u0 != u1);
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            o0.Invoke(null, u0, u1);
-            o0.Invoke(null);
+            var result = (u0 != u1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, u0, u1);
+            invoker.Invoke(null);
         }
     }
 }

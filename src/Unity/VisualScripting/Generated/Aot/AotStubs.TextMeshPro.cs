@@ -21,17 +21,17 @@ var obj1 = default(TMPro.TMP_Dropdown); // default
 // The comparison binds to the overloaded inequality operator declared on UnityEngine.Object
 // rather than to a plain reference comparison. That overloaded operator is the one visual
 // scripting looks up.
-global::System.Object local2 = obj0 != obj1;
+global::System.Object result = obj0 != obj1;
 // Constructing the closed generic invoker with two Object parameters and a Boolean result makes
 // the build emit this exact instantiation. It cannot be created later on platforms without runtime
 // code generation.
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 // Calling Invoke with the target and both operands names the typed overload, so its body is kept
 // for this generic instantiation.
-invoker4.Invoke(null, obj0, obj1);
+invoker.Invoke(null, obj0, obj1);
 // The second Invoke call names the overload that takes only a target, so that entry point is kept
 // as well. Both calls are needed to keep both overloads.
-invoker4.Invoke(null);
+invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -44,14 +44,14 @@ invoker4.Invoke(null);
 // The explicit Boolean cast binds to the implicit bool operator declared on UnityEngine.Object.
 // Storing the result in an object local keeps the expression a real call rather than a discarded
 // value.
-global::System.Object local1 = (global::System.Boolean)obj0;
+global::System.Object result = (global::System.Boolean)obj0;
 // This invoker has one Object parameter and a Boolean result, matching the conversion operator's
 // signature, so the instantiation differs from the one used by the binary operators.
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
 // Naming the single argument overload keeps the typed invoke path for a one operand static
 // function.
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -64,51 +64,51 @@ invoker2.Invoke(null);
 var obj1 = default(TMPro.TMP_FontAsset); // default
 // The operator is declared only on the base type UnityEngine.Object, and comparing the subtype
 // binds to it.
-global::System.Object local2 = obj0 == obj1;
+global::System.Object result = obj0 == obj1;
 // This is the same closed generic type as in the inequality stub. Repeating it costs nothing and
 // keeps each stub self-contained.
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_FontAsset_op_Inequality()
 		{var obj0 = default(TMPro.TMP_FontAsset); // default
 var obj1 = default(TMPro.TMP_FontAsset); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_InputField_op_Implicit()
 		{var obj0 = default(TMPro.TMP_InputField); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_InputField_op_Equality()
 		{var obj0 = default(TMPro.TMP_InputField); // default
 var obj1 = default(TMPro.TMP_InputField); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_InputField_op_Inequality()
 		{var obj0 = default(TMPro.TMP_InputField); // default
 var obj1 = default(TMPro.TMP_InputField); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -118,30 +118,30 @@ invoker4.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_InputValidator_op_Implicit()
 		{var obj0 = default(TMPro.TMP_InputValidator); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_InputValidator_op_Equality()
 		{var obj0 = default(TMPro.TMP_InputValidator); // default
 var obj1 = default(TMPro.TMP_InputValidator); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_InputValidator_op_Inequality()
 		{var obj0 = default(TMPro.TMP_InputValidator); // default
 var obj1 = default(TMPro.TMP_InputValidator); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -152,88 +152,88 @@ invoker4.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
 		{var obj0 = default(UnityEngine.Object); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
 		{var obj0 = default(UnityEngine.Object); // default
 var obj1 = default(UnityEngine.Object); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
 		{var obj0 = default(UnityEngine.Object); // default
 var obj1 = default(UnityEngine.Object); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
 		{var obj0 = default(TMPro.TMP_ScrollbarEventHandler); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
 		{var obj0 = default(TMPro.TMP_ScrollbarEventHandler); // default
 var obj1 = default(TMPro.TMP_ScrollbarEventHandler); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
 		{var obj0 = default(TMPro.TMP_ScrollbarEventHandler); // default
 var obj1 = default(TMPro.TMP_ScrollbarEventHandler); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Implicit()
 		{var obj0 = default(TMPro.TMP_SelectionCaret); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Equality()
 		{var obj0 = default(TMPro.TMP_SelectionCaret); // default
 var obj1 = default(TMPro.TMP_SelectionCaret); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SelectionCaret_op_Inequality()
 		{var obj0 = default(TMPro.TMP_SelectionCaret); // default
 var obj1 = default(TMPro.TMP_SelectionCaret); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -243,175 +243,175 @@ invoker4.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Settings_op_Implicit()
 		{var obj0 = default(TMPro.TMP_Settings); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Settings_op_Equality()
 		{var obj0 = default(TMPro.TMP_Settings); // default
 var obj1 = default(TMPro.TMP_Settings); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Settings_op_Inequality()
 		{var obj0 = default(TMPro.TMP_Settings); // default
 var obj1 = default(TMPro.TMP_Settings); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Implicit()
 		{var obj0 = default(TMPro.TMP_SpriteAnimator); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Equality()
 		{var obj0 = default(TMPro.TMP_SpriteAnimator); // default
 var obj1 = default(TMPro.TMP_SpriteAnimator); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SpriteAnimator_op_Inequality()
 		{var obj0 = default(TMPro.TMP_SpriteAnimator); // default
 var obj1 = default(TMPro.TMP_SpriteAnimator); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Implicit()
 		{var obj0 = default(TMPro.TMP_SpriteAsset); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Equality()
 		{var obj0 = default(TMPro.TMP_SpriteAsset); // default
 var obj1 = default(TMPro.TMP_SpriteAsset); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SpriteAsset_op_Inequality()
 		{var obj0 = default(TMPro.TMP_SpriteAsset); // default
 var obj1 = default(TMPro.TMP_SpriteAsset); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Implicit()
 		{var obj0 = default(TMPro.TMP_StyleSheet); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Equality()
 		{var obj0 = default(TMPro.TMP_StyleSheet); // default
 var obj1 = default(TMPro.TMP_StyleSheet); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_StyleSheet_op_Inequality()
 		{var obj0 = default(TMPro.TMP_StyleSheet); // default
 var obj1 = default(TMPro.TMP_StyleSheet); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SubMesh_op_Implicit()
 		{var obj0 = default(TMPro.TMP_SubMesh); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SubMesh_op_Equality()
 		{var obj0 = default(TMPro.TMP_SubMesh); // default
 var obj1 = default(TMPro.TMP_SubMesh); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SubMesh_op_Inequality()
 		{var obj0 = default(TMPro.TMP_SubMesh); // default
 var obj1 = default(TMPro.TMP_SubMesh); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Implicit()
 		{var obj0 = default(TMPro.TMP_SubMeshUI); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Equality()
 		{var obj0 = default(TMPro.TMP_SubMeshUI); // default
 var obj1 = default(TMPro.TMP_SubMeshUI); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_SubMeshUI_op_Inequality()
 		{var obj0 = default(TMPro.TMP_SubMeshUI); // default
 var obj1 = default(TMPro.TMP_SubMeshUI); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -423,30 +423,30 @@ invoker4.Invoke(null);
 		{var obj0 = default(TMPro.TMP_Text); // default
 // The bool conversion on a TMP_Text value resolves to the operator inherited from
 // UnityEngine.Object.
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Text_op_Equality()
 		{var obj0 = default(TMPro.TMP_Text); // default
 var obj1 = default(TMPro.TMP_Text); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TMP_Text_op_Inequality()
 		{var obj0 = default(TMPro.TMP_Text); // default
 var obj1 = default(TMPro.TMP_Text); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -455,30 +455,30 @@ invoker4.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextContainer_op_Implicit()
 		{var obj0 = default(TMPro.TextContainer); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextContainer_op_Equality()
 		{var obj0 = default(TMPro.TextContainer); // default
 var obj1 = default(TMPro.TextContainer); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextContainer_op_Inequality()
 		{var obj0 = default(TMPro.TextContainer); // default
 var obj1 = default(TMPro.TextContainer); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -488,30 +488,30 @@ invoker4.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshPro_op_Implicit()
 		{var obj0 = default(TMPro.TextMeshPro); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshPro_op_Equality()
 		{var obj0 = default(TMPro.TextMeshPro); // default
 var obj1 = default(TMPro.TextMeshPro); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshPro_op_Inequality()
 		{var obj0 = default(TMPro.TextMeshPro); // default
 var obj1 = default(TMPro.TextMeshPro); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -521,30 +521,30 @@ invoker4.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Implicit()
 		{var obj0 = default(TMPro.TextMeshProUGUI); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Equality()
 		{var obj0 = default(TMPro.TextMeshProUGUI); // default
 var obj1 = default(TMPro.TextMeshProUGUI); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void TMPro_TextMeshProUGUI_op_Inequality()
 		{var obj0 = default(TMPro.TextMeshProUGUI); // default
 var obj1 = default(TMPro.TextMeshProUGUI); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -554,30 +554,30 @@ invoker4.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ActivationTrack_op_Implicit()
 		{var obj0 = default(UnityEngine.Object); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ActivationTrack_op_Equality()
 		{var obj0 = default(UnityEngine.Object); // default
 var obj1 = default(UnityEngine.Object); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_ActivationTrack_op_Inequality()
 		{var obj0 = default(UnityEngine.Object); // default
 var obj1 = default(UnityEngine.Object); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -587,30 +587,30 @@ invoker4.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit()
 		{var obj0 = default(UnityEngine.Object); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Equality()
 		{var obj0 = default(UnityEngine.Object); // default
 var obj1 = default(UnityEngine.Object); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality()
 		{var obj0 = default(UnityEngine.Object); // default
 var obj1 = default(UnityEngine.Object); // default
-global::System.Object local2 = obj0 != obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
-invoker4.Invoke(null, obj0, obj1);
-invoker4.Invoke(null);
+global::System.Object result = obj0 != obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+invoker.Invoke(null, obj0, obj1);
+invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -620,23 +620,23 @@ invoker4.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
 		{var obj0 = default(UnityEngine.Object); // default
-global::System.Object local1 = (global::System.Boolean)obj0;
-StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker2 = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
+global::System.Object result = (global::System.Boolean)obj0;
+StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, global::System.Boolean>(null);
 // The single argument Invoke keeps the one operand overload for the Object to Boolean invoker.
-invoker2.Invoke(null, obj0);
-invoker2.Invoke(null);
+invoker.Invoke(null, obj0);
+invoker.Invoke(null);
 		}
 
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Equality()
 		{var obj0 = default(UnityEngine.Object); // default
 var obj1 = default(UnityEngine.Object); // default
-global::System.Object local2 = obj0 == obj1;
-StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
+global::System.Object result = obj0 == obj1;
+StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, global::System.Boolean>(null);
 // The three argument Invoke keeps the typed two operand path that equality nodes use.
-invoker4.Invoke(null, obj0, obj1);
+invoker.Invoke(null, obj0, obj1);
 // The target only Invoke keeps the remaining overload on this same instantiation.
-invoker4.Invoke(null);
+invoker.Invoke(null);
 		}
 	}
 }
