@@ -122,9 +122,9 @@ public class SaveSystem : MonoBehaviour
 
         if (File.Exists(mainSavePath + (Enum.GetName(typeof(ESaveSlot), eSaveSlot) + SlotDataString)))
         {
-            string saveFilePath = File.ReadAllText(mainSavePath + (Enum.GetName(typeof(ESaveSlot), eSaveSlot) + SlotDataString));
+            string saveSlotJson = File.ReadAllText(mainSavePath + (Enum.GetName(typeof(ESaveSlot), eSaveSlot) + SlotDataString));
 
-            saveSlotData = JsonConvert.DeserializeObject<SaveSlotData>(saveFilePath);
+            saveSlotData = JsonConvert.DeserializeObject<SaveSlotData>(saveSlotJson);
 
             if (saveSlotData != null)
             {
