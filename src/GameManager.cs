@@ -28,7 +28,7 @@ public class GameManager : MonoBehaviour
     /// <summary>
     /// Splits Timer.gameTime; for example 3930.5 seconds gives (1, 5, 30.5).
     /// </summary>
-    public (int hours, int minutes, float second) GetPlayTime()
+    public (int hours, int minutes, float seconds) GetPlayTime()
     {
         float time = Timer.gameTime;
 

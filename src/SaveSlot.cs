@@ -110,7 +110,7 @@ public class SaveSlot : MonoBehaviour
             if (saveSlotData == null) { return; }
 
             // The timer resumes from the whole saved play time: hours, minutes and seconds.
-            GameManager.Instance.Timer.gameTime = saveSlotData.PlayTime.hours * 3600 + saveSlotData.PlayTime.minutes * 60 + saveSlotData.PlayTime.second;
+            GameManager.Instance.Timer.gameTime = saveSlotData.PlayTime.hours * 3600 + saveSlotData.PlayTime.minutes * 60 + saveSlotData.PlayTime.seconds;
             GameManager.Instance.Timer.StartTimer();
 
             SceneLoader.Instance.ChangeScene(saveSlotData.SceneToLoad);

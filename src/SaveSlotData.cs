@@ -13,7 +13,7 @@ public class SaveSlotData
     [JsonProperty]
     public string Date { get; private set; }
     [JsonProperty]
-    public (int hours, int minutes, float second) PlayTime { get; private set; }
+    public (int hours, int minutes, float seconds) PlayTime { get; private set; }
     [JsonProperty]
     public string SceneToLoad { get; private set; }
     [JsonProperty]
@@ -21,7 +21,7 @@ public class SaveSlotData
     [JsonProperty]
     public int LupiiniCount { get; private set; }
 
-    public SaveSlotData(ESaveSlot saveSlot, string date, (int hours, int minutes, float second) playTime, string sceneToLoad, List<EMemoryFragment> memoryEnumIndices, int lupiiniCount)
+    public SaveSlotData(ESaveSlot saveSlot, string date, (int hours, int minutes, float seconds) playTime, string sceneToLoad, List<EMemoryFragment> memoryEnumIndices, int lupiiniCount)
     {
         ESaveSlot = saveSlot;
         Date = date;

@@ -221,7 +221,7 @@ public class SaveSystem : MonoBehaviour
         }
 
 
-        (int hours, int minutes, float second) playTime = GameManager.Instance.GetPlayTime();
+        (int hours, int minutes, float seconds) playTime = GameManager.Instance.GetPlayTime();
 
         SaveSlotData saveSlotData = new SaveSlotData(CurrentSaveSlot, dateString, playTime, SceneManager.GetActiveScene().name, ProgressManager.Instance.MemoryEnumIndices, ProgressManager.Instance.GetCollectibleCount<Lupiini>());
 

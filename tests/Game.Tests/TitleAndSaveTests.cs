@@ -183,7 +183,7 @@ public class TitleAndSaveTests : GameTest
         SaveSlotData slot = JsonConvert.DeserializeObject<SaveSlotData>(File.ReadAllText(Path.Combine(SlotFolder(), "SlotData.json")));
         Assert.Equal((ESaveSlot.Slot1, Today, Scenes.Tutorial, 1), (slot.ESaveSlot, slot.Date, slot.SceneToLoad, slot.LupiiniCount));
         Assert.Equal((0, 1), (slot.PlayTime.hours, slot.PlayTime.minutes));
-        Assert.Equal(5f, slot.PlayTime.second, 0.01f);
+        Assert.Equal(5f, slot.PlayTime.seconds, 0.01f);
         Assert.Equal(new[] { EMemoryFragment.Fragment2 }, slot.MemoryEnumIndices);
         string[] expected = { "Tutorials seen", "Kapy1", "Kivi1", "Lupiini1", "Esimerkki1", "ElderQuest", "QuestManager", "ProgressManager" };
         Assert.Equal(expected.OrderBy(n => n), Directory.GetFiles(Path.Combine(SlotFolder(), "Mono")).Select(Path.GetFileNameWithoutExtension).OrderBy(n => n));
