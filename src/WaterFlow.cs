@@ -82,12 +82,11 @@ public class WaterFlow : MonoBehaviour
         Vector2 center = bounds.center;
         Vector2 extents = bounds.extents;
 
-        Vector2 flowDir = dir;
-        Vector2 cross = new Vector2(-flowDir.y, flowDir.x);
+        Vector2 cross = new Vector2(-dir.y, dir.x);
 
         // Half-length of the box projected onto the flow axis; for flow at 90 degrees this is
         // extents.y.
-        float alongHalfLength = Mathf.Abs(flowDir.x) * extents.x + Mathf.Abs(flowDir.y) * extents.y;
+        float alongHalfLength = Mathf.Abs(dir.x) * extents.x + Mathf.Abs(dir.y) * extents.y;
         float acrossHalfLength = Mathf.Abs(cross.x) * extents.x + Mathf.Abs(cross.y) * extents.y;
 
         const float arrowSpacing = 0.8f;
@@ -112,8 +111,8 @@ public class WaterFlow : MonoBehaviour
             for (int r = 0; r < rows; r++)
             {
                 float dist = -alongHalfLength + rowStep * (r + 0.5f);
-                Vector2 start = colOrigin + flowDir * dist;
-                Vector2 end = start + flowDir * arrowLength;
+                Vector2 start = colOrigin + dir * dist;
+                Vector2 end = start + dir * arrowLength;
                 DrawArrow(start, end);
             }
         }
