@@ -28,7 +28,6 @@ public class CameraAndSurroundingsTests : GameTest
         return zone;
     }
 
-    // D1
     [Fact]
     public void CameraEasesToThePlayerPlusOffsetAndToTheTargetZoom()
     {
@@ -48,7 +47,6 @@ public class CameraAndSurroundingsTests : GameTest
         Assert.Equal(3f, cam.orthographicSize, 2);
     }
 
-    // D2
     [Fact]
     public void CameraZoneSetsOffsetAndZoomUntilThePlayerLeaves()
     {
@@ -97,7 +95,6 @@ public class CameraAndSurroundingsTests : GameTest
         }
     }
 
-    // D3
     [Fact]
     public void SurroundingsLightUpFlickerDarkenAndSoundAsThePlayerPasses()
     {
@@ -135,7 +132,6 @@ public class CameraAndSurroundingsTests : GameTest
         Assert.False(audio.loop);
     }
 
-    // D4
     [Fact]
     public void TutorialHintShowsInItsTriggerAndDismissingTheWindowRevealsTheHud()
     {
