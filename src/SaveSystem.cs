@@ -289,7 +289,7 @@ public class SaveSystem : MonoBehaviour
     /// Finds inactive objects too; only MonoBehaviours implementing ISaveableMonobehaviour are
     /// kept.
     /// </summary>
-    public IEnumerable<ISaveableMonobehaviour> GetSaveAbleMonobehaviouromponents()
+    public IEnumerable<ISaveableMonobehaviour> GetSaveAbleMonobehaviourComponents()
     {
         saveableMonobehaviours = UnityEngine.Object.FindObjectsByType<MonoBehaviour>(FindObjectsInactive.Include, FindObjectsSortMode.InstanceID).OfType<ISaveableMonobehaviour>();
         return saveableMonobehaviours;
@@ -313,7 +313,7 @@ public class SaveSystem : MonoBehaviour
         }
 
 
-        GetSaveAbleMonobehaviouromponents();
+        GetSaveAbleMonobehaviourComponents();
         Settings.Instance.Log("Saved MonoBehaviour components: " + saveableMonobehaviours.Count().ToString());
 
         foreach (ISaveableMonobehaviour monobehaviour in saveableMonobehaviours)
@@ -346,7 +346,7 @@ public class SaveSystem : MonoBehaviour
     {
         string saveSlotName = Enum.GetName(typeof(ESaveSlot), CurrentSaveSlot) + "/Mono/";
 
-        GetSaveAbleMonobehaviouromponents();
+        GetSaveAbleMonobehaviourComponents();
 
         foreach (ISaveableMonobehaviour monobehaviour in saveableMonobehaviours)
         {
