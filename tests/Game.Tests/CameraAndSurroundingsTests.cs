@@ -9,13 +9,6 @@ public class CameraAndSurroundingsTests : GameTest
 {
     static CameraFollow Follow() => Camera.main.GetComponent<CameraFollow>();
 
-    /// <summary>A child of an active object, found even while it is hidden.</summary>
-    static GameObject Child(string parent, string name)
-    {
-        foreach (Transform child in Find(parent).transform) if (child.name == name) return child.gameObject;
-        return null;
-    }
-
     /// <summary>Another camera zone in the running scene, on the given camera.</summary>
     static GameObject Zone(string name, CameraFollow follow, params (string field, object value)[] fields)
     {
@@ -136,15 +129,15 @@ public class CameraAndSurroundingsTests : GameTest
     public void TutorialHintShowsInItsTriggerAndDismissingTheWindowRevealsTheHud()
     {
         PlayerMovement player = StartNewGame();
-        Assert.True(Child("Tutorial", "TutorialWindow").activeSelf);
-        Assert.False(Child("Tutorial", "HUD").activeSelf);
+        Assert.True(Child(Find<Transform>("Tutorial"), "TutorialWindow").activeSelf);
+        Assert.False(Child(Find<Transform>("Tutorial"), "HUD").activeSelf);
 
         Click("DismissButton");
-        Assert.False(Child("Tutorial", "TutorialWindow").activeSelf);
-        Assert.True(Child("Tutorial", "HUD").activeSelf);
+        Assert.False(Child(Find<Transform>("Tutorial"), "TutorialWindow").activeSelf);
+        Assert.True(Child(Find<Transform>("Tutorial"), "HUD").activeSelf);
 
         GameObject hint = Find("JumpHint");
-        GameObject popup = Child("JumpHint", "Popup");
+        GameObject popup = Child(Find<Transform>("JumpHint"), "Popup");
         hint.SendMessage("OnTriggerStay2D", player.GetComponent<Collider2D>());
         Assert.True(popup.activeSelf);
         Leave(player.gameObject, hint);
@@ -298,7 +291,7 @@ public class CameraAndSurroundingsTests : GameTest
         ContinueSlot();
 
         Assert.Equal(Scenes.Tutorial, UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
-        Assert.False(Child("Tutorial", "TutorialWindow").activeSelf);
-        Assert.True(Child("Tutorial", "HUD").activeSelf);
+        Assert.False(Child(Find<Transform>("Tutorial"), "TutorialWindow").activeSelf);
+        Assert.True(Child(Find<Transform>("Tutorial"), "HUD").activeSelf);
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.SceneManagement;
@@ -34,6 +35,10 @@ public abstract class GameTest : IDisposable
     protected static GameObject Find(string name) => GameObject.Find(name);
 
     protected static T Find<T>(string name) => GameObject.Find(name).GetComponent<T>();
+
+    /// <summary>A descendant with this name, found even while it is hidden.</summary>
+    protected static GameObject Child(Component parent, string name)
+        => parent.GetComponentsInChildren<Transform>(true).First(t => t.name == name).gameObject;
 
     protected static void Click(string button) => Host.Click(Find<Button>(button));
 

@@ -46,9 +46,6 @@ public class PickupsAndMinigamesTests : GameTest
         Host.Frames(2);
     }
 
-    static GameObject Child(Component parent, string name)
-        => parent.GetComponentsInChildren<Transform>(true).First(t => t.name == name).gameObject;
-
     static float Alpha(Component parent, string image) => Child(parent, image).GetComponent<Image>().color.a;
 
     /// <summary>A key press, held over the frames the memory needs to read it and go on.</summary>

@@ -24,8 +24,6 @@ public class PlayerAndQuestTests : GameTest
         Asset<DialogueScriptableObject>(speaker + "Dialogue", ("Speaker", Asset<NPC_SO>(speaker, ("Name", speaker))),
             ("Lines", (lines ?? new string[0]).ToList()), ("CanStartLines", (offer ?? new string[0]).ToList()));
 
-    static GameObject Child(Component c, string name) => c.transform.Cast<Transform>().First(t => t.name == name).gameObject;
-
     static Collider2D Col(Component c) => c.GetComponent<Collider2D>();
 
     static GameObject Box(SceneBuilder b, string name, Vector3 position, string layer = null, string tag = null, bool trigger = false)
